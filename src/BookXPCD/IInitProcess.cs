@@ -1,0 +1,10 @@
+namespace BookXPCD
+{
+    /// <summary>
+    /// Setup hook: the implementer prepares itself for the given tarnum.
+    /// </summary>
+    interface IInitProcess
+    {
+        void init(int tarnum);
+    }
+}

@@ -1,0 +1,10 @@
+namespace DIAG
+{
+    /// <summary>
+    /// Owner callback that receives the string entered in an input.
+    /// </summary>
+    interface IInputProcess
+    {
+        void inputProcess(string s);
+    }
+}

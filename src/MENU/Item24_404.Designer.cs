@@ -1,0 +1,10 @@
+namespace MENU
+{
+	partial class Item24_404
+	{
+		/// <summary> 
+		/// Required designer variable.
+		/// </summary>
+		private System.ComponentModel.IContainer components = null;
+	}
+}

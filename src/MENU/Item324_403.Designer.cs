@@ -1,0 +1,10 @@
+namespace MENU
+{
+	partial class Item324_403
+	{
+		/// <summary> 
+		/// Required designer variable.
+		/// </summary>
+		private System.ComponentModel.IContainer components = null;
+	}
+}
