@@ -8,7 +8,6 @@ using Music;
 
 using MENU;
 using DIAG;
-using BookXPCD.Properties;
 
 namespace BookXPCD
 {

@@ -2,14 +2,12 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DT;
 using TestCaseNS;
 using DialogControl;
 using DIAG;
 using PaneControlNS;
 using System.Collections.Generic;
 using DevComponents.DotNetBar;
-using BookONE.Properties;
 
 
 namespace BookXPCD

@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using WindowsTest;//主要是一些公用类对象
 using System.IO;//进行文件处理
 using System.Text;//许多类型的编码进行表示
 using System.Collections.Generic;

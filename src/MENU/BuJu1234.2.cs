@@ -1,6 +1,5 @@
 using System;
 using DevComponents.DotNetBar.Schedule;
-using PPT;
 using DevComponents.DotNetBar;
 using System.Windows.Forms;
 using System.Drawing;

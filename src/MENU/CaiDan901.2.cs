@@ -2,9 +2,6 @@ namespace MENU
 {
     using DevComponents.DotNetBar;
     using DevComponents.DotNetBar.SuperGrid;
-    using JALVIBEX.Class;
-    using Properties;
-    using RUANKAO;
     using System.ComponentModel;
     using System.Drawing;
     using System.Drawing.Drawing2D;

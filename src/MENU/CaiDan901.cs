@@ -3,12 +3,8 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Media;
-using 职考宝典PowerPoint2007中文演示文稿.DATA;
 using DevComponents.DotNetBar;
-using 人事考试宝典PowerPoint2007中文演示文稿.CustomFlashPlayer;
 using System.Collections.Generic;
-using 人事考试宝典PowerPoint2007中文演示文稿.DTREEMENU;
-using 人事考试宝典PowerPoint2007中文演示文稿.LoginForm;
 
 namespace MENU
 {

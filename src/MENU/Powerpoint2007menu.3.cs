@@ -1,6 +1,5 @@
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
-using lib;
 using System;
 using System.ComponentModel;
 using System.Drawing;

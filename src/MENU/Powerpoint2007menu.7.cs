@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Tai2006.DataInfo;
-using Teb2006;
 using System.Resources;
 using DevComponents.DotNetBar;
 using Microsoft.Win32;

@@ -5,7 +5,6 @@ namespace MENU
     using System.Drawing;
     using System.Drawing.Drawing2D;
     using System.Windows.Forms;
-    using MENUNAME;
 
     public partial class Powerpoint2007menu : UserControl, IMainMenu, ISTDMENU
     {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Security.Cryptography;
 using System.Data.OleDb;
 using System.Collections.Generic;
-using AxShockwaveFlashObjects;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.Rendering;

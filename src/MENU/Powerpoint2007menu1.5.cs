@@ -6,10 +6,7 @@ using System.Security.Cryptography;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using Care;
-using STD;
 using System.Data.OleDb;
-using VideoFormat;
 
 namespace MENU
 {

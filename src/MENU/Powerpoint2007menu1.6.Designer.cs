@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.ComponentModel;
-using WazaBe.TimeLord;
 using Microsoft.Win32;
 using System.Management;
 

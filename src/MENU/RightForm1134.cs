@@ -1,11 +1,7 @@
 using System;
-using STD;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using PPT;
-using STD.Properties;
-using STD.RML;
 
 namespace MENU
 {

@@ -1,10 +1,7 @@
 using System;
-using STD;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using PPT;
-using STD.Properties;
 
 namespace MENU
 {

@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Collections.Generic;
-using Office2007PPTCreater.库;
-using Office2007PPTCreater.Plug_in;
 
 namespace MENU
 {

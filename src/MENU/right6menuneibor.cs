@@ -3,9 +3,6 @@ using System.ComponentModel;
 using DevComponents.DotNetBar.Rendering;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using Office2007PPTCreater.库;
-using tools;
-using Office2007PPTCreater.Plug_in;
 
 
 namespace MENU
