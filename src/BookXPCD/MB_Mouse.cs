@@ -680,8 +680,9 @@ namespace BookXPCD
                 return;
             if (!e.Shift && currcase.key == "shift")
                 return;
+            // KeyCode, not KeyValue: under Mono KeyValue keeps the modifier bits.
             if (currcase.button == "keyvalue")
-                if (e.KeyValue == currcase.keyvalue)
+                if ((int)e.KeyCode == currcase.keyvalue)
                     init();
             e.Handled = true;
         }
@@ -710,15 +711,15 @@ namespace BookXPCD
                             continue;
                         // Key value 17 is Ctrl on its own, so pressing Ctrl alone never completes
                         // a step.
-                        if (e.KeyValue != 17)
-                            if (e.KeyValue == t.keyvalue)
+                        if ((int)e.KeyCode != 17)
+                            if ((int)e.KeyCode == t.keyvalue)
                             {
                                 init(t.gotocase);
                                 return;
                             }
                         //对于键盘上的小数字盘区分
-                        if (e.KeyValue != 17)
-                            if (t.keyvalue >= 48 && t.keyvalue <= 57 && e.KeyValue - 96 == t.keyvalue - 48)
+                        if ((int)e.KeyCode != 17)
+                            if (t.keyvalue >= 48 && t.keyvalue <= 57 && (int)e.KeyCode - 96 == t.keyvalue - 48)
                             {
                                 init(t.gotocase);
                                 return;
