@@ -56,7 +56,6 @@ namespace BookXPCD
 			// listBox1
 			// 
 			this.listBox1.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-			this.listBox1.ItemHeight = 12;
 			this.listBox1.Location = new System.Drawing.Point(808, 166);
 			this.listBox1.Name = "listBox1";
 			this.listBox1.Size = new System.Drawing.Size(184, 328);

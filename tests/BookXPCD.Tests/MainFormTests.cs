@@ -58,17 +58,20 @@ namespace BookXPCD.Tests
                 Mouse(uc, "OnMouseMove", MouseButtons.None, 20, 20);
                 Mouse(uc, "OnMouseClick", MouseButtons.Left, 20, 20);
                 Assert.Equal(0, uc.currcase.sno);
-                // third cell of the line split, KO 3
+                // third cell of the line split, while KO is 1
                 Mouse(uc, "OnMouseMove", MouseButtons.None, 287, 55);
-                Mouse(uc, "OnMouseClick", MouseButtons.Right, 287, 55);
-                Assert.Equal(0, uc.currcase.sno);
                 Mouse(uc, "OnMouseClick", MouseButtons.Left, 287, 55);
+                Assert.Equal(0, uc.currcase.sno);
+                Mouse(uc, "OnMouseMove", MouseButtons.None, 137, 55);
+                Mouse(uc, "OnMouseClick", MouseButtons.Right, 137, 55);
+                Assert.Equal(0, uc.currcase.sno);
+                Mouse(uc, "OnMouseClick", MouseButtons.Left, 137, 55);
                 Assert.Equal(1, uc.currcase.sno);
 
-                Mouse(uc, "OnMouseMove", MouseButtons.None, 150, 210);
-                Mouse(uc, "OnMouseClick", MouseButtons.Right, 150, 210);
-                Mouse(uc, "OnMouseMove", MouseButtons.None, 450, 350);
-                Mouse(uc, "OnMouseDoubleClick", MouseButtons.Left, 450, 350);
+                Mouse(uc, "OnMouseMove", MouseButtons.None, 150, 170);
+                Mouse(uc, "OnMouseClick", MouseButtons.Right, 150, 170);
+                Mouse(uc, "OnMouseMove", MouseButtons.None, 350, 250);
+                Mouse(uc, "OnMouseDoubleClick", MouseButtons.Left, 350, 250);
                 Assert.Equal(3, uc.currcase.sno);
                 Mouse(uc, "OnMouseMove", MouseButtons.None, 650, 125);
                 Assert.Equal(4, uc.currcase.sno);
