@@ -203,9 +203,10 @@ namespace BookXPCD
 		/// </summary>
 		private void uc_KeyDown(object sender, KeyEventArgs e)
 		{
-			if (!uc.currcase.menudisp)
+			Case c = uc.currcase;
+			if (!c.menudisp)
 				return;
-			int n = (uc.currcase.menunum >= 0 ? 1 : 0) + (uc.currcase.menu2num >= 0 ? 1 : 0);
+			int n = (c.menunum >= 0 ? 1 : 0) + (c.menu2num >= 0 ? 1 : 0);
 			for (int i = 0; i < n; i++)
 			{
 				IMainMenu m = MainMenuControl.getMainMenu(i).getmainmenu() as IMainMenu;

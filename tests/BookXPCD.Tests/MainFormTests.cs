@@ -36,6 +36,12 @@ namespace BookXPCD.Tests
             return (UserControl1)typeof(MainForm).GetField("uc", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
         }
 
+        static int Sno(UserControl1 uc)
+        {
+            Case c = uc.currcase;
+            return c.sno;
+        }
+
         static void Raise(Control c, string method, object e)
         {
             typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e });
@@ -53,28 +59,28 @@ namespace BookXPCD.Tests
             UserControl1 uc = Board(f);
             try
             {
-                Assert.Equal(0, uc.currcase.sno);
+                Assert.Equal(0, Sno(uc));
                 // outside every hot area
                 Mouse(uc, "OnMouseMove", MouseButtons.None, 20, 20);
                 Mouse(uc, "OnMouseClick", MouseButtons.Left, 20, 20);
-                Assert.Equal(0, uc.currcase.sno);
+                Assert.Equal(0, Sno(uc));
                 // third cell of the line split, while KO is 1
                 Mouse(uc, "OnMouseMove", MouseButtons.None, 287, 55);
                 Mouse(uc, "OnMouseClick", MouseButtons.Left, 287, 55);
-                Assert.Equal(0, uc.currcase.sno);
+                Assert.Equal(0, Sno(uc));
                 Mouse(uc, "OnMouseMove", MouseButtons.None, 137, 55);
                 Mouse(uc, "OnMouseClick", MouseButtons.Right, 137, 55);
-                Assert.Equal(0, uc.currcase.sno);
+                Assert.Equal(0, Sno(uc));
                 Mouse(uc, "OnMouseClick", MouseButtons.Left, 137, 55);
-                Assert.Equal(1, uc.currcase.sno);
+                Assert.Equal(1, Sno(uc));
 
                 Mouse(uc, "OnMouseMove", MouseButtons.None, 150, 170);
                 Mouse(uc, "OnMouseClick", MouseButtons.Right, 150, 170);
                 Mouse(uc, "OnMouseMove", MouseButtons.None, 350, 250);
                 Mouse(uc, "OnMouseDoubleClick", MouseButtons.Left, 350, 250);
-                Assert.Equal(3, uc.currcase.sno);
+                Assert.Equal(3, Sno(uc));
                 Mouse(uc, "OnMouseMove", MouseButtons.None, 650, 125);
-                Assert.Equal(4, uc.currcase.sno);
+                Assert.Equal(4, Sno(uc));
 
                 List<Question> list = (List<Question>)typeof(MainForm).GetField("questions", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
                 Assert.True(list[0].correct);
@@ -92,11 +98,11 @@ namespace BookXPCD.Tests
             {
                 Assert.True(Program.multi);
                 Raise(uc, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.Shift | Keys.S));
-                Assert.Equal(0, uc.currcase.sno);
+                Assert.Equal(0, Sno(uc));
                 Raise(uc, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.S));
-                Assert.Equal(1, uc.currcase.sno);
+                Assert.Equal(1, Sno(uc));
                 Raise(uc, "OnKeyDown", new KeyEventArgs(Keys.NumPad5));
-                Assert.Equal(2, uc.currcase.sno);
+                Assert.Equal(2, Sno(uc));
             }
             finally { f.Close(); }
         }
@@ -113,9 +119,9 @@ namespace BookXPCD.Tests
                 Mouse(uc, "OnMouseMove", MouseButtons.None, 300, 200);
                 Mouse(uc, "OnMouseDown", MouseButtons.Left, 300, 200);
                 Mouse(uc, "OnMouseMove", MouseButtons.Left, 394, 200);
-                Assert.Equal(1, uc.currcase.sno);
+                Assert.Equal(1, Sno(uc));
                 Mouse(uc, "OnMouseMove", MouseButtons.Left, 397, 200);
-                Assert.Equal(2, uc.currcase.sno);
+                Assert.Equal(2, Sno(uc));
                 Mouse(uc, "OnMouseUp", MouseButtons.Left, 397, 200);
             }
             finally { f.Close(); }
