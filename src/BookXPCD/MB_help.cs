@@ -522,7 +522,7 @@ namespace BookXPCD
         }
         private string getHelpTextOfMainMenu(TestCaseNS.Target t)
         {
-            STDMENU menuUC = (STDMENU)MainMenuControl.getMainMenu(0).getmainmenu();
+            IMainMenu menuUC = (IMainMenu)MainMenuControl.getMainMenu(0).getmainmenu();
             string s = "请执行菜单功能:";
             s += ((IMainMenu)menuUC).getmenuitemdesc(t.menuitemnum);
 
@@ -530,7 +530,7 @@ namespace BookXPCD
         }
         private string getHelpTextOfMainMenu2(TestCaseNS.Target t)
         {
-            STDMENU menuUC = (STDMENU)MainMenuControl.getMainMenu(1).getmainmenu();
+            IMainMenu menuUC = (IMainMenu)MainMenuControl.getMainMenu(1).getmainmenu();
             string s = "请执行菜单功能:";
             s += ((IMainMenu)menuUC).getmenuitemdesc(t.menuitemnum);
 

@@ -10,6 +10,8 @@ namespace MENU
     public partial class BuJu123 : UserControl, IMainMenu, ISTDMENU
     {
         private System.ComponentModel.IContainer components = null;
+        private static BuJu123 _Instance;
+        private IMenuProcess father;
         public BuJu123()
         {
             InitializeComponent();

@@ -12,6 +12,8 @@ namespace MENU
         /// 必需的设计器变量。
         /// </summary>
         private System.ComponentModel.IContainer components = null;
+        private static CaiDan809 _Instance;
+        private IMenuProcess father;
 
         public CaiDan809()
         {

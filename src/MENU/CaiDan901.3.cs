@@ -10,7 +10,8 @@ namespace MENU
 {
     public partial class CaiDan901 : UserControl, IMainMenu, ISTDMENU
     {
-        private System.ComponentModel.IContainer components = null;
+        private static CaiDan901 _Instance;
+        private IMenuProcess father;
 
         public CaiDan901()
         {

@@ -9,6 +9,8 @@ namespace MENU
     public partial class Powerpoint2007menu : UserControl, IMainMenu, ISTDMENU
     {
         private System.ComponentModel.IContainer components = null;
+        private static Powerpoint2007menu _Instance;
+        private IMenuProcess father;
 
         public Powerpoint2007menu()
         {

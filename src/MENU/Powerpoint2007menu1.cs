@@ -10,6 +10,8 @@ namespace MENU
     public partial class Powerpoint2007menu1 : UserControl, IMainMenu, ISTDMENU
     {
         private System.ComponentModel.IContainer components = null;
+        private static Powerpoint2007menu1 _Instance;
+        private IMenuProcess father;
 
         public Powerpoint2007menu1()
         {
