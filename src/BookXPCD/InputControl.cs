@@ -74,6 +74,7 @@ namespace BookXPCD
             {
                 a.clear();
             }
+            ics.Clear();
             // A null argument only removes the existing boxes.
             if (e == null)
                 return;

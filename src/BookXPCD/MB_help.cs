@@ -8,6 +8,7 @@ using Music;
 
 using MENU;
 using DIAG;
+using PaneControlNS;
 
 namespace BookXPCD
 {
