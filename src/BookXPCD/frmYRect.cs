@@ -38,22 +38,24 @@ namespace BookXPCD
             get { return true; }
         }
 
+        private static frmYRect form;
+
+        /// <summary>
+        /// The one outline, moved to r; a disposed one is replaced.
+        /// </summary>
         public static frmYRect GetForm(Rectangle r)
         {
-            int w = 2;
-            Rectangle[] rs = { new Rectangle(r.Left - w, r.Top - w, r.Width + w + w, w),
-                new Rectangle(r.Left - w, r.Bottom, r.Width + w + w, w),
-                new Rectangle(r.Left - w, r.Top, w, r.Height),
-                new Rectangle(r.Right, r.Top, w, r.Height) };
-            frmYRect f = new frmYRect();
-            f.Bounds = rs[0];
-            f.sides = new frmYRect[3];
-            for (int i = 0; i < 3; i++)
+            if (form == null || form.IsDisposed)
             {
-                f.sides[i] = new frmYRect();
-                f.sides[i].Bounds = rs[i + 1];
+                form = new frmYRect();
+                form.sides = new frmYRect[] { new frmYRect(), new frmYRect(), new frmYRect() };
             }
-            return f;
+            int w = 2;
+            form.Bounds = new Rectangle(r.Left - w, r.Top - w, r.Width + w + w, w);
+            form.sides[0].Bounds = new Rectangle(r.Left - w, r.Bottom, r.Width + w + w, w);
+            form.sides[1].Bounds = new Rectangle(r.Left - w, r.Top, w, r.Height);
+            form.sides[2].Bounds = new Rectangle(r.Right, r.Top, w, r.Height);
+            return form;
         }
 
         protected override void OnVisibleChanged(EventArgs e)
