@@ -80,7 +80,7 @@ namespace BookXPCD
         {
             /// <summary>
             /// Maps a case menu number to a menu class. Several numbers share a class, for example
-            /// 2 and 7, and 3 and 13. Any number outside 1 to 30 gives null, which means no menu.
+            /// 2 and 7. Any number outside 1 to 30 gives null, which means no menu.
             /// </summary>
             private static ContextMenuStrip createRightMenu2(int menuno,IContainer components)
             {
@@ -91,7 +91,7 @@ namespace BookXPCD
                     case 2:
                         return new MENU.right2menuneibor(components);
                     case 3:
-                        return new MENU.right30menuneibor(components);
+                        return new MENU.right3menuneibor(components);
                     case 4:
                         return new MENU.right4menuneibor(components);
                     case 5:
