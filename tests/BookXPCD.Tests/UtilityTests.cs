@@ -6,6 +6,9 @@ using System.Text;
 using System.Windows.Forms;
 using Xunit;
 
+// The board, the menus and Program keep static state: run the tests one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace BookXPCD.Tests
 {
     public class UtilityTests
