@@ -74,8 +74,6 @@ namespace BookXPCD
 
             if (cc.menunum >= 0)
             {
-                // Both menus share the same item dictionary, so a tag means the same step in
-                // either menu.
                 TestCaseNS.MenuObj mmo = new TestCaseNS.MenuObj(cc.menunum, cc.menux, cc.menuy, cc.mmitemdict);
                 // The sender must be a UserControl1, or the cast throws.
                 MainMenuControl mmc = new MainMenuControl((UserControl1)sender, mmo);
@@ -85,7 +83,7 @@ namespace BookXPCD
 
             if (cc.menu2num >= 0)
             {
-                TestCaseNS.MenuObj mmo = new TestCaseNS.MenuObj(cc.menu2num, cc.menu2x, cc.menu2y, cc.mmitemdict);
+                TestCaseNS.MenuObj mmo = new TestCaseNS.MenuObj(cc.menu2num, cc.menu2x, cc.menu2y, cc.mmitemdict2);
                 MainMenuControl mmc = new MainMenuControl((UserControl1)sender, mmo);
                 menulist.Add(mmc);
 
