@@ -74,7 +74,7 @@ namespace MENU
             this.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.布局LToolStripMenuItem});
             this.Name = "BuJu213";
-            this.Size = new System.Drawing.Size(79, 24);
+            this.Size = new System.Drawing.Size(96, 24);
             // 
             // 布局LToolStripMenuItem
             // 

@@ -62,7 +62,7 @@ namespace MENU
             this.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.视图VToolStripMenuItem});
             this.Name = "CaiDan801";
-            this.Size = new System.Drawing.Size(79, 24);
+            this.Size = new System.Drawing.Size(96, 24);
             // 
             // 视图VToolStripMenuItem
             // 

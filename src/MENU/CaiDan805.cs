@@ -67,7 +67,7 @@ namespace MENU
             this.备注母版NToolStripMenuItem,
             this.占位符PToolStripMenuItem});
             this.Name = "CaiDan805";
-            this.Size = new System.Drawing.Size(174, 24);
+            this.Size = new System.Drawing.Size(214, 24);
             // 
             // 备注母版NToolStripMenuItem
             // 

@@ -54,7 +54,7 @@ namespace MENU
             this.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.格式OToolStripMenuItem});
             this.Name = "CaiDan806";
-            this.Size = new System.Drawing.Size(79, 24);
+            this.Size = new System.Drawing.Size(96, 24);
             // 
             // 格式OToolStripMenuItem
             // 

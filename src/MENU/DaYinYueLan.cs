@@ -73,7 +73,7 @@ namespace MENU
             this.打印预览VToolStripMenuItem,
             this.显示比例ZToolStripMenuItem});
             this.Name = "DaYinYueLan";
-            this.Size = new System.Drawing.Size(186, 24);
+            this.Size = new System.Drawing.Size(228, 24);
             // 
             // 打印预览VToolStripMenuItem
             // 

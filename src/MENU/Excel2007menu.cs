@@ -70,7 +70,7 @@ namespace MENU
             this.编辑EToolStripMenuItem,
             this.数据DToolStripMenuItem});
             this.Name = "Excel2007menu";
-            this.Size = new System.Drawing.Size(197, 24);
+            this.Size = new System.Drawing.Size(248, 24);
             // 
             // 文件FToolStripMenuItem
             // 

@@ -56,7 +56,7 @@ namespace MENU
             this.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.工具TToolStripMenuItem});
             this.Name = "Gongjucaidan";
-            this.Size = new System.Drawing.Size(79, 24);
+            this.Size = new System.Drawing.Size(96, 24);
             // 
             // 工具TToolStripMenuItem
             // 

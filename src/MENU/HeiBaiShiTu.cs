@@ -55,7 +55,7 @@ namespace MENU
             this.黑白模式BToolStripMenuItem,
             this.关闭CToolStripMenuItem});
             this.Name = "HeiBaiShiTu";
-            this.Size = new System.Drawing.Size(162, 24);
+            this.Size = new System.Drawing.Size(200, 24);
             // 
             // 黑白模式BToolStripMenuItem
             // 

@@ -69,7 +69,7 @@ namespace MENU
             this.页面设置UToolStripMenuItem,
             this.关闭CToolStripMenuItem});
             this.Name = "HuanDengPianMuBan";
-            this.Size = new System.Drawing.Size(328, 24);
+            this.Size = new System.Drawing.Size(408, 24);
             // 
             // 编辑母版EToolStripMenuItem
             // 

@@ -77,7 +77,7 @@ namespace MENU
             this.讲义母版HToolStripMenuItem,
             this.占位符PToolStripMenuItem});
             this.Name = "JiangYiMuBan";
-            this.Size = new System.Drawing.Size(174, 24);
+            this.Size = new System.Drawing.Size(214, 24);
             // 
             // 讲义母版HToolStripMenuItem
             // 

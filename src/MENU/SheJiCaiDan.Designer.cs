@@ -181,7 +181,7 @@ namespace MENU
             this.buttonItem2.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
             this.buttonItem3,
             this.buttonItem4});
-            this.buttonItem2.Text = "幻灯片<br/>方向";
+            this.buttonItem2.Text = "幻灯片方向";
             // 
             // buttonItem3
             // 

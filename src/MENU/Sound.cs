@@ -62,7 +62,7 @@ namespace MENU
             this.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.声音选项SToolStripMenuItem});
             this.Name = "Sound";
-            this.Size = new System.Drawing.Size(103, 24);
+            this.Size = new System.Drawing.Size(124, 24);
             // 
             // 声音选项SToolStripMenuItem
             // 

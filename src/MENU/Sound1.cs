@@ -52,7 +52,7 @@ namespace MENU
             this.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.插入IToolStripMenuItem});
             this.Name = "Sound1";
-            this.Size = new System.Drawing.Size(79, 24);
+            this.Size = new System.Drawing.Size(96, 24);
             // 
             // 插入IToolStripMenuItem
             // 

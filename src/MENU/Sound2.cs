@@ -62,7 +62,7 @@ namespace MENU
             this.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.切换TToolStripMenuItem});
             this.Name = "Sound2";
-            this.Size = new System.Drawing.Size(79, 24);
+            this.Size = new System.Drawing.Size(96, 24);
             // 
             // 切换TToolStripMenuItem
             // 
