@@ -10,12 +10,6 @@ using Xunit;
 
 namespace BookXPCD.Tests
 {
-    // The shown menus are shared (MainMenuControl's static list, one Instance per menu class), and
-    // every board's case start clears them, so these tests do not run beside other boards.
-    [CollectionDefinition("RibbonMenus", DisableParallelization = true)]
-    public class RibbonMenuCollection { }
-
-    [Collection("RibbonMenus")]
     public class RibbonMenuTests
     {
         class QuestionList : Control, QuesListFather
