@@ -148,7 +148,7 @@ namespace BookXPCD.Tests
 
             List<Case> q11 = FileIO.getCase(11);
             Assert.Equal(1, q11[0].mmitemdict[51]);
-            Assert.Equal(4, q11[3].mmitemdict2[1]);
+            Assert.Equal(5, q11[4].mmitemdict2[5]);
         }
     }
 }
