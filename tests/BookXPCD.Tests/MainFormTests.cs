@@ -147,7 +147,7 @@ namespace BookXPCD.Tests
             Assert.Equal(2, q10[2].targetdict["dialogue"].gotocase1);
 
             List<Case> q11 = FileIO.getCase(11);
-            Assert.Equal(1, q11[0].mmitemdict[51]);
+            Assert.Equal(1, q11[0].mmitemdict[12]);
             Assert.Equal(5, q11[4].mmitemdict2[5]);
         }
     }
