@@ -15,14 +15,9 @@ using Xunit;
 
 namespace BookXPCD.Tests
 {
-    [CollectionDefinition("Course", DisableParallelization = true)]
-    public class CourseCollection { }
-
     /// <summary>
     /// Program's start path, the course window's section caps and the course data in data/.
-    /// Runs alone: Main reads and one test rewrites config.xml beside the program.
     /// </summary>
-    [Collection("Course")]
     public class CourseTests
     {
         [DllImport("__Internal")]
