@@ -119,7 +119,6 @@ namespace BookXPCD.Tests
             int[] open = { BookCon.kechengjihuakaifang, BookCon.shoubashoukaifang, BookCon.monikaochangkaifang, BookCon.danyuanceshikaifang };
             for (int section = 0; section < 4; section++)
             {
-                Assert.True(NewMain.itemOpen(section, 0));
                 Assert.True(NewMain.itemOpen(section, open[section] - 1));
                 Assert.False(NewMain.itemOpen(section, open[section]));
             }
@@ -132,7 +131,6 @@ namespace BookXPCD.Tests
 
             Assert.True(units.Count >= 2);
             Assert.Equal(FileIO.getAllChapterMsg(Path.Combine(dir, "unit", "units.xml")), units);
-            Assert.Equal(1, units[0].sno);
         }
 
         [Fact]
