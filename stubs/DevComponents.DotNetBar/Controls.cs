@@ -78,6 +78,8 @@ namespace DevComponents.DotNetBar
     /// RibbonTabItem; the selected tab's Panel fills the rest and the other tabs' panels are hidden.</summary>
     public class RibbonControl : Control, IItemHost
     {
+        // The caption row holds the quick toolbar (the callers lay their title panels over it); the tabs sit in the row below.
+        readonly ToolStrip caption = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden };
         readonly ToolStrip strip = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden };
         readonly Dictionary<RibbonTabItem, ToolStripButton> tabButtons = new Dictionary<RibbonTabItem, ToolStripButton>();
         readonly LazyBuild lazy;
@@ -88,6 +90,7 @@ namespace DevComponents.DotNetBar
             QuickToolbarItems = new SubItemsCollection(this);
             lazy = new LazyBuild(this, Build);
             Controls.Add(strip);
+            Controls.Add(caption);
         }
 
         public bool AutoExpand { get; set; }
@@ -108,7 +111,7 @@ namespace DevComponents.DotNetBar
         protected override void OnControlAdded(ControlEventArgs e)
         {
             base.OnControlAdded(e);
-            if (e.Control != strip) strip.SendToBack(); // docked first, so Fill panels take the space below it
+            if (e.Control != strip && e.Control != caption) { strip.SendToBack(); caption.SendToBack(); } // docked first, so Fill panels take the space below them
         }
 
         void IItemHost.ItemsChanged() { lazy.Request(); }
@@ -117,10 +120,10 @@ namespace DevComponents.DotNetBar
         void Build()
         {
             strip.SuspendLayout();
+            View.Clear(caption.Items);
             View.Clear(strip.Items);
             tabButtons.Clear();
-            foreach (BaseItem item in QuickToolbarItems) View.AddEntries(strip.Items, item, true);
-            if (strip.Items.Count > 0) strip.Items.Add(new ToolStripSeparator());
+            foreach (BaseItem item in QuickToolbarItems) View.AddEntries(caption.Items, item, true);
             foreach (BaseItem item in Items)
             {
                 RibbonTabItem tab = item as RibbonTabItem;
