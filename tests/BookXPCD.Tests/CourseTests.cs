@@ -50,7 +50,7 @@ namespace BookXPCD.Tests
                 timer.Interval = 300;
                 timer.Tick += (s, e) =>
                 {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !(f is frmYRect)).ToList())
                     {
                         FieldInfo msg = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                         seen.Add(f.GetType().Name + "|" + (msg != null ? msg.GetValue(f) : f.Text));
