@@ -94,13 +94,15 @@ namespace WindowsFormsApplication1
 
         /// <summary>
         /// Item 0 is the course introduction (cont0.txt), item n lesson n (classintro_n_1.txt);
-        /// each under the title and goal of its teachintro_n.xml.
+        /// each under the title and goal of its teachintro_n.xml, followed by the exam points
+        /// (考点背注) of its kaodian_n.xml where there is one.
         /// </summary>
         private string courseText(int index)
         {
             StringDictionary intro = FileIO.getClassText(index);
             string body = index == 0 ? FileIO.getTextIntro(0) : FileIO.getClassText(index, 1);
-            return intro["title"] + "\n\n" + intro["goal"] + "\n\n" + body;
+            StringDictionary ke = FileIO.getClassTextke("kaodian_" + index.ToString());
+            return intro["title"] + "\n\n" + intro["goal"] + "\n\n" + body + (ke.ContainsKey("points") ? "\n考点背注：\n" + ke["points"] : "");
         }
 
         private void btnKecheng_Click(object sender, EventArgs e)

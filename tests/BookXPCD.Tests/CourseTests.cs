@@ -154,7 +154,7 @@ namespace BookXPCD.Tests
         [Fact]
         public void CourseListAndTextsFromTheShippedFiles()
         {
-            Assert.Equal(new object[] { "课程介绍", "第1课", "第2课" }, FileIO.getClassMsg().ToArray());
+            Assert.Equal(new object[] { "课程介绍", "第1课", "第2课", "第3课" }, FileIO.getClassMsg().ToArray());
             Assert.StartsWith("第1课", FileIO.getClassText(1)["title"]);
             Assert.StartsWith("学习目标", FileIO.getClassText(1)["goal"]);
             Assert.StartsWith("本课练习", FileIO.getClassText(1, 1));
