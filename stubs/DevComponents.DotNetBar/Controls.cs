@@ -283,7 +283,7 @@ namespace DevComponents.DotNetBar
             var ts = new ToolStrip
             {
                 Dock = DockStyle.None, GripStyle = ToolStripGripStyle.Hidden, AutoSize = true, CanOverflow = false,
-                RenderMode = ToolStripRenderMode.System, Padding = new Padding(0), Margin = new Padding(1),
+                RenderMode = ToolStripRenderMode.System, Padding = new Padding(0), Margin = new Padding(1), ShowItemToolTips = false,
                 LayoutStyle = vertical ? ToolStripLayoutStyle.VerticalStackWithOverflow : ToolStripLayoutStyle.HorizontalStackWithOverflow
             };
             foreach (BaseItem item in items) AddEntries(ts.Items, item, true);
