@@ -83,16 +83,10 @@ namespace DevComponents.DotNetBar
         public bool ShowSubItems { get; set; }
     }
 
-    /// <summary>Shown as a plain button. SelectedColorChanged is raised when SelectedColor changes.</summary>
+    /// <summary>Shown as a plain button; no colour is picked, so SelectedColorChanged never fires.</summary>
     public class ColorPickerDropDown : ButtonItem
     {
-        Color selectedColor;
-        public event EventHandler SelectedColorChanged;
-        public Color SelectedColor
-        {
-            get { return selectedColor; }
-            set { if (selectedColor == value) return; selectedColor = value; SelectedColorChanged?.Invoke(this, EventArgs.Empty); }
-        }
+        public event EventHandler SelectedColorChanged { add { } remove { } }
     }
 
     /// <summary>A click toggles Checked, then raises Click.</summary>

@@ -121,9 +121,7 @@ namespace DevComponents.DotNetBar.Metro.ColorTables
 {
     public class MetroColorGeneratorParameters
     {
-        public MetroColorGeneratorParameters(Color canvasColor, Color baseColor) { CanvasColor = canvasColor; BaseColor = baseColor; }
-        public Color CanvasColor { get; }
-        public Color BaseColor { get; }
+        public MetroColorGeneratorParameters(Color canvasColor, Color baseColor) { }
     }
 }
 
