@@ -15,16 +15,6 @@ namespace BookXPCD.Tests
     /// </summary>
     public class BoardHelperTests
     {
-        class Father : Form, QuesListFather
-        {
-            public List<Case> cases = new List<Case>();
-            public bool correct;
-            public int getx() { return 0; }
-            public int gety() { return 0; }
-            public void setCurrentQuestionAnswerCorrect() { correct = true; }
-            public List<Case> getCasesOfCurrentQuestion() { return cases; }
-        }
-
         static Forcus Rect(int x1, int y1, int x2, int y2)
         {
             Forcus f = new Forcus();
@@ -67,7 +57,7 @@ namespace BookXPCD.Tests
             return c;
         }
 
-        static UserControl1 Open(Father f, params Case[] cases)
+        static UserControl1 Open(QuestionList f, params Case[] cases)
         {
             Program.multi = true;
             Program.soundSwitch = false;
@@ -113,7 +103,7 @@ namespace BookXPCD.Tests
             a.text = "ab 1"; a.inputautocheck = 1;
             Target b = T("input", 2);
             b.text = "xy"; b.inputautocheck = 0;
-            using (Father f = new Father())
+            using (QuestionList f = new QuestionList())
             {
                 Case c1 = C(1, b);
                 // the dialog comes first in tab order, so only the board's hand-off focuses the box
@@ -142,7 +132,7 @@ namespace BookXPCD.Tests
             d.gotocase1 = 2;
             Case c0 = C(0, d);
             c0.diagsno = 3;
-            using (Father f = new Father())
+            using (QuestionList f = new QuestionList())
             {
                 UserControl1 uc = Open(f, c0, C(1, T("left", 0)), C(2, T("left", 0)));
                 Click(DialogControl.diag, "确定");
@@ -160,7 +150,7 @@ namespace BookXPCD.Tests
             Case c1 = C(1, T("pane", 2));
             c1.panesno = 10606; c1.paneKO = 2;
             c1.forcus.Add(Rect(400, 50, 600, 400));
-            using (Father f = new Father())
+            using (QuestionList f = new QuestionList())
             {
                 UserControl1 uc = Open(f, C(0, T("left", 1)), c1, C(2, T("left", 0)));
                 uc.init(1);
@@ -197,7 +187,7 @@ namespace BookXPCD.Tests
             Case c2 = C(2, T("left", 0));
             c2.helptext1 = "先选中标题"; c2.helptext2 = "再单击加粗"; c2.helpforcus = 1;
 
-            using (Father f = new Father())
+            using (QuestionList f = new QuestionList())
             {
                 UserControl1 uc = Open(f, c0, c1, c2);
                 string desc = ((MENU.IMainMenu)MainMenuControl.getMainMenu(0).getmainmenu()).getmenuitemdesc(7);

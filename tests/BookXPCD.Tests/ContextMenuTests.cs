@@ -8,15 +8,6 @@ namespace BookXPCD.Tests
 {
     public class ContextMenuTests
     {
-        class QuestionList : Control, QuesListFather
-        {
-            public List<Case> cases;
-            public int getx() { return 0; }
-            public int gety() { return 0; }
-            public void setCurrentQuestionAnswerCorrect() { }
-            public List<Case> getCasesOfCurrentQuestion() { return cases; }
-        }
-
         class Board : UserControl1
         {
             public void MoveTo(int x, int y) { OnMouseMove(new MouseEventArgs(MouseButtons.None, 0, x, y, 0)); }

@@ -20,21 +20,11 @@ namespace BookXPCD.Tests
     /// </summary>
     public class CourseTests
     {
-        [DllImport("__Internal")]
-        static extern int mono_runtime_set_main_args(int argc, string[] argv);
+        static string dir = ProgramFolder.dir;
 
-        static string dir = Path.GetDirectoryName(new Uri(typeof(Program).Assembly.CodeBase).LocalPath);
-
-        /// <summary>
-        /// Under Mono, Application.StartupPath is the folder of the process's first argument, here
-        /// the test host in the SDK. Point it at BookXPCD.exe's folder, where data/ is copied, so
-        /// FileIO reads the shipped files as the program does.
-        /// </summary>
         static CourseTests()
         {
-            string[] args = Environment.GetCommandLineArgs();
-            args[0] = Path.Combine(dir, "BookXPCD.exe");
-            mono_runtime_set_main_args(args.Length, args);
+            ProgramFolder.Use();
         }
 
         /// <summary>

@@ -12,14 +12,9 @@ namespace BookXPCD.Tests
 {
     public class MainFormTests
     {
-        // The test host runs from the SDK's folder, so Application.StartupPath (Mono reads it from
-        // the command line's first argument) would not name the folder the data is copied to.
-        [DllImport("__Internal")]
-        static extern int mono_runtime_set_main_args(int argc, string[] argv);
-
         static MainFormTests()
         {
-            mono_runtime_set_main_args(1, new string[] { Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "BookXPCD.exe") });
+            ProgramFolder.Use();
         }
 
         static MainForm Open(int sno)

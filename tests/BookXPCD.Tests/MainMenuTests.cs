@@ -8,15 +8,6 @@ namespace BookXPCD.Tests
 {
     public class MainMenuTests
     {
-        class Lesson : Control, QuesListFather
-        {
-            public readonly List<Case> cases = new List<Case>();
-            public int getx() { return 0; }
-            public int gety() { return 0; }
-            public void setCurrentQuestionAnswerCorrect() { }
-            public List<Case> getCasesOfCurrentQuestion() { return cases; }
-        }
-
         class Board : UserControl1
         {
             public string HelpText { get { return richTextBox1.Text; } }
@@ -47,7 +38,7 @@ namespace BookXPCD.Tests
 
         static Board BoardOn(params Case[] cases)
         {
-            Lesson lesson = new Lesson();
+            QuestionList lesson = new QuestionList();
             lesson.cases.AddRange(cases);
             Board board = new Board();
             board.setInfo(lesson);

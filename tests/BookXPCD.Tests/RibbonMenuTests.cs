@@ -12,15 +12,6 @@ namespace BookXPCD.Tests
 {
     public class RibbonMenuTests
     {
-        class QuestionList : Control, QuesListFather
-        {
-            public List<Case> cases;
-            public int getx() { return 0; }
-            public int gety() { return 0; }
-            public void setCurrentQuestionAnswerCorrect() { }
-            public List<Case> getCasesOfCurrentQuestion() { return cases; }
-        }
-
         static Case NewCase(int sno)
         {
             Case c = new Case();
