@@ -39,16 +39,20 @@ namespace BookXPCD
 			// 
 			// uc
 			// 
+			// 宋体 7pt measures 6x12 under Mono, the font size the board and the menus it shows are
+			// designed for; the default font (7x14) would enlarge them by 7/6. Set before Size.
+			this.uc.Font = new System.Drawing.Font("宋体", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+			this.uc.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.uc.Location = new System.Drawing.Point(0, 0);
 			this.uc.Name = "uc";
-			this.uc.Size = new System.Drawing.Size(800, 600);
+			this.uc.Size = new System.Drawing.Size(1024, 768);
 			this.uc.TabIndex = 0;
 			this.uc.KeyDown += new System.Windows.Forms.KeyEventHandler(this.uc_KeyDown);
 			// 
 			// labelTitle
 			// 
 			this.labelTitle.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-			this.labelTitle.Location = new System.Drawing.Point(808, 8);
+			this.labelTitle.Location = new System.Drawing.Point(1032, 8);
 			this.labelTitle.Name = "labelTitle";
 			this.labelTitle.Size = new System.Drawing.Size(184, 150);
 			this.labelTitle.TabIndex = 1;
@@ -56,7 +60,7 @@ namespace BookXPCD
 			// listBox1
 			// 
 			this.listBox1.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-			this.listBox1.Location = new System.Drawing.Point(808, 166);
+			this.listBox1.Location = new System.Drawing.Point(1032, 166);
 			this.listBox1.Name = "listBox1";
 			this.listBox1.Size = new System.Drawing.Size(184, 328);
 			this.listBox1.TabIndex = 2;
@@ -64,7 +68,7 @@ namespace BookXPCD
 			// 
 			// buttonPrev
 			// 
-			this.buttonPrev.Location = new System.Drawing.Point(808, 504);
+			this.buttonPrev.Location = new System.Drawing.Point(1032, 504);
 			this.buttonPrev.Name = "buttonPrev";
 			this.buttonPrev.Size = new System.Drawing.Size(88, 40);
 			this.buttonPrev.TabIndex = 3;
@@ -73,7 +77,7 @@ namespace BookXPCD
 			// 
 			// buttonNext
 			// 
-			this.buttonNext.Location = new System.Drawing.Point(904, 504);
+			this.buttonNext.Location = new System.Drawing.Point(1128, 504);
 			this.buttonNext.Name = "buttonNext";
 			this.buttonNext.Size = new System.Drawing.Size(88, 40);
 			this.buttonNext.TabIndex = 4;
@@ -82,7 +86,7 @@ namespace BookXPCD
 			// 
 			// buttonHelp
 			// 
-			this.buttonHelp.Location = new System.Drawing.Point(808, 552);
+			this.buttonHelp.Location = new System.Drawing.Point(1032, 552);
 			this.buttonHelp.Name = "buttonHelp";
 			this.buttonHelp.Size = new System.Drawing.Size(88, 40);
 			this.buttonHelp.TabIndex = 5;
@@ -91,7 +95,7 @@ namespace BookXPCD
 			// 
 			// buttonClose
 			// 
-			this.buttonClose.Location = new System.Drawing.Point(904, 552);
+			this.buttonClose.Location = new System.Drawing.Point(1128, 552);
 			this.buttonClose.Name = "buttonClose";
 			this.buttonClose.Size = new System.Drawing.Size(88, 40);
 			this.buttonClose.TabIndex = 6;
@@ -100,7 +104,7 @@ namespace BookXPCD
 			// 
 			// MainForm
 			// 
-			this.ClientSize = new System.Drawing.Size(1000, 600);
+			this.ClientSize = new System.Drawing.Size(1224, 768);
 			this.Controls.Add(this.uc);
 			this.Controls.Add(this.labelTitle);
 			this.Controls.Add(this.listBox1);

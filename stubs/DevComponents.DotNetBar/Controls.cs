@@ -49,6 +49,9 @@ namespace DevComponents.DotNetBar
             if (e.Control != content && e.Control != title) e.Control.BringToFront(); // caller's own controls stay visible
         }
 
+        /// <summary>A bar keeps its designer width when the menu is scaled (autoscaling to its host's font); its entries are built anew.</summary>
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified) { lazy.Request(); }
+
         void IItemHost.ItemsChanged() { lazy.Request(); }
         void IItemHost.ItemClicked(BaseItem item) { ItemClick?.Invoke(item, EventArgs.Empty); }
 
@@ -56,10 +59,10 @@ namespace DevComponents.DotNetBar
         {
             SuspendLayout();
             View.Clear(content.Controls);
-            Control view = View.Group(Items, false);
+            Control view = View.Group(Items, false, Font);
             view.Location = new Point(1, 1);
             content.Controls.Add(view);
-            int w = Math.Max(view.PreferredSize.Width, title.PreferredWidth) + 4;
+            int w = Math.Max(view.Left + view.PreferredSize.Width, title.PreferredWidth); // the designer's width unless the entries need more
             if (w > Width && (Dock == DockStyle.Left || Dock == DockStyle.Right || Dock == DockStyle.None)) Width = w;
             ResumeLayout(true);
         }
@@ -79,7 +82,8 @@ namespace DevComponents.DotNetBar
     public class RibbonControl : Control, IItemHost
     {
         // The caption row holds the quick toolbar (the callers lay their title panels over it); the tabs sit in the row below.
-        readonly ToolStrip caption = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden };
+        // It is 32 high so that the tabs clear those panels and the tab panels start at y=57, where the designer put them.
+        readonly ToolStrip caption = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, AutoSize = false, Height = 32 };
         readonly ToolStrip strip = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden };
         readonly Dictionary<RibbonTabItem, ToolStripButton> tabButtons = new Dictionary<RibbonTabItem, ToolStripButton>();
         readonly LazyBuild lazy;
@@ -250,9 +254,9 @@ namespace DevComponents.DotNetBar
     internal static class View
     {
         /// <summary>A row (or column) of items: one ToolStrip, or a FlowLayoutPanel when containers need their own column/row.</summary>
-        public static Control Group(IList<BaseItem> items, bool vertical)
+        public static Control Group(IList<BaseItem> items, bool vertical, Font font)
         {
-            if (!items.Any(i => i is ItemContainer)) return Strip(items, vertical);
+            if (!items.Any(i => i is ItemContainer)) return Strip(items, vertical, font);
             var flow = new FlowLayoutPanel
             {
                 FlowDirection = vertical ? FlowDirection.TopDown : FlowDirection.LeftToRight,
@@ -264,30 +268,46 @@ namespace DevComponents.DotNetBar
             {
                 ItemContainer c = item as ItemContainer;
                 if (c == null) { if (item != null) run.Add(item); continue; }
-                if (run.Count > 0) { flow.Controls.Add(Strip(run, vertical)); run = new List<BaseItem>(); }
-                flow.Controls.Add(Group(c.SubItems, c.LayoutOrientation == eOrientation.Vertical));
+                if (run.Count > 0) { flow.Controls.Add(Strip(run, vertical, font)); run = new List<BaseItem>(); }
+                flow.Controls.Add(Group(c.SubItems, c.LayoutOrientation == eOrientation.Vertical, font));
                 GalleryContainer g = c as GalleryContainer;
                 if (g != null && g.PopupGalleryItems.Count > 0)
                 {
-                    ToolStrip more = Strip(new BaseItem[0], false);
+                    ToolStrip more = Strip(new BaseItem[0], false, font);
                     more.Items.Add(PopupEntry(g, true));
+                    Fit(more, false);
                     flow.Controls.Add(more);
                 }
             }
-            if (run.Count > 0) flow.Controls.Add(Strip(run, vertical));
+            if (run.Count > 0) flow.Controls.Add(Strip(run, vertical, font));
             return flow;
         }
 
-        static ToolStrip Strip(IEnumerable<BaseItem> items, bool vertical)
+        static ToolStrip Strip(IEnumerable<BaseItem> items, bool vertical, Font font)
         {
             var ts = new ToolStrip
             {
-                Dock = DockStyle.None, GripStyle = ToolStripGripStyle.Hidden, AutoSize = true, CanOverflow = false,
-                RenderMode = ToolStripRenderMode.System, Padding = new Padding(0), Margin = new Padding(1), ShowItemToolTips = false,
+                Dock = DockStyle.None, GripStyle = ToolStripGripStyle.Hidden, AutoSize = false, CanOverflow = false, Font = font,
+                RenderMode = ToolStripRenderMode.System, Padding = new Padding(0), Margin = new Padding(0, 1, 0, 1), ShowItemToolTips = false,
                 LayoutStyle = vertical ? ToolStripLayoutStyle.VerticalStackWithOverflow : ToolStripLayoutStyle.HorizontalStackWithOverflow
             };
             foreach (BaseItem item in items) AddEntries(ts.Items, item, true);
+            Fit(ts, vertical);
             return ts;
+        }
+
+        /// <summary>Sizes a strip to its entries' preferred sizes (Mono's ToolStrip keeps its default height whatever its entries need,
+        /// and an entry takes the strip's font only once the strip has placed it).</summary>
+        static void Fit(ToolStrip ts, bool vertical)
+        {
+            Size size = Size.Empty;
+            foreach (ToolStripItem t in ts.Items)
+            {
+                t.Font = ts.Font;
+                Size p = t.GetPreferredSize(Size.Empty) + t.Margin.Size;
+                size = vertical ? new Size(Math.Max(size.Width, p.Width), size.Height + p.Height) : new Size(size.Width + p.Width, Math.Max(size.Height, p.Height));
+            }
+            ts.Size = size;
         }
 
         /// <summary>Adds the entry for item (containers flattened into their sub-items; a LabelItem followed by its
@@ -316,6 +336,11 @@ namespace DevComponents.DotNetBar
             return d;
         }
 
+        static readonly Bitmap SmallBlank = new Bitmap(16, 16), LargeBlank = new Bitmap(32, 32);
+
+        /// <summary>A transparent icon-sized picture for a button whose art is missing.</summary>
+        static Image Blank(bool large) { return large ? LargeBlank : SmallBlank; }
+
         static ToolStripItem Entry(BaseItem item, bool top)
         {
             ButtonItem button = item as ButtonItem;
@@ -338,7 +363,7 @@ namespace DevComponents.DotNetBar
             else if (item.SubItems.Count > 0)
             {
                 ToolStripDropDownItem d = !top ? new ToolStripMenuItem()
-                    : button != null && button.SplitButton ? new ToolStripSplitButton() : (ToolStripDropDownItem)new ToolStripDropDownButton();
+                    : button != null && button.SplitButton ? new ToolStripSplitButton { DropDownButtonWidth = 5 } : (ToolStripDropDownItem)new ToolStripDropDownButton();
                 foreach (BaseItem sub in item.SubItems) AddEntries(d.DropDownItems, sub, false);
                 t = d;
             }
@@ -350,6 +375,12 @@ namespace DevComponents.DotNetBar
             if (button != null)
             {
                 t.Image = button.Image ?? button.ImageSmall;
+                if (t.Image == null && top && button.ImageGiven)
+                {
+                    t.Image = Blank(button.ImagePosition == eImagePosition.Top);
+                    t.ImageScaling = ToolStripItemImageScaling.None; // already icon-sized; a scaled image counts only once the strip has placed it
+                }
+                if (top && button.ImageGiven && button.ButtonStyle != eButtonStyle.ImageAndText) t.DisplayStyle = ToolStripItemDisplayStyle.Image;
                 t.ToolTipText = button.Tooltip;
                 if (top && button.ImagePosition == eImagePosition.Top)
                 {

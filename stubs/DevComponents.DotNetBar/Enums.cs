@@ -1,12 +1,12 @@
 // Stand-in for the commercial DevComponents.DotNetBar library: only the members this project calls.
-// Enum values are the ones the project uses; Left (eImagePosition) and Horizontal (eOrientation) are
-// added as the unset defaults that the stand-in's layout relies on.
+// Enum values are the ones the project uses; Default (eButtonStyle), Left (eImagePosition) and Horizontal
+// (eOrientation) are added as the unset defaults that the stand-in's layout relies on.
 namespace DevComponents.DotNetBar
 {
     public enum eBorderSide { Bottom }
     public enum eBorderType { SingleLine, Etched, RaisedInner, DoubleLine, DashLine }
     public enum eButtonColor { OrangeWithBackground, Office2007WithBackground }
-    public enum eButtonStyle { ImageAndText }
+    public enum eButtonStyle { Default, ImageAndText }
     public enum eCornerType { Square }
     public enum eDotNetBarStyle { StyleManagerControlled, Office2007, Office2010, Metro, StyleManagerAware, Office2003 }
     public enum eHorizontalItemsAlignment { Right, Far }

@@ -23,7 +23,7 @@ namespace DevComponents.DotNetBar
         /// <summary>Does exactly what clicking the item's entry does: nothing when Enabled is false; otherwise the item's own
         /// action (RibbonTabItem selects its tab, CheckBoxItem toggles Checked), then Click with sender = this item, then
         /// ItemClick (sender = this item) of the RibbonBar that contains the item at any depth.</summary>
-        public void RaiseClick()
+        internal void RaiseClick()
         {
             if (!Enabled) return;
             OnClickAction();
@@ -59,7 +59,7 @@ namespace DevComponents.DotNetBar
         public eButtonStyle ButtonStyle { get; set; }
         public eButtonColor ColorTable { get; set; }
         public bool GlobalItem { get; set; }
-        public Image Image { get { return image; } set { image = value; Changed(); } }
+        public Image Image { get { return image; } set { image = value; ImageGiven = true; Changed(); } }
         public Image ImageSmall { get; set; }
         public int ImagePaddingHorizontal { get; set; }
         public int ImagePaddingVertical { get; set; }
@@ -70,6 +70,8 @@ namespace DevComponents.DotNetBar
         public int SubItemsExpandWidth { get; set; }
         public string Tooltip { get; set; }
 
+        /// <summary>Image was set (even to null: the art is missing). In a bar such a button shows as an icon unless ButtonStyle is ImageAndText.</summary>
+        internal bool ImageGiven;
         internal bool HasDoubleClick { get { return DoubleClick != null; } }
         internal void RaiseDoubleClick() { if (Enabled) DoubleClick?.Invoke(this, EventArgs.Empty); }
     }

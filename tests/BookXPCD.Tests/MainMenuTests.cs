@@ -83,6 +83,8 @@ namespace BookXPCD.Tests
 
             board.init(0);
             Assert.IsType<JiangYiMuBan>(MainMenuControl.getMainMenu(0).getmainmenu());
+            // authored on a 1024x768 screen, placed scaled to 800x600
+            Assert.Equal(new System.Drawing.Point(78, 78), MainMenuControl.getMainMenu(0).getmainmenu().Location);
             Assert.IsType<Sound>(MainMenuControl.getMainMenu(1).getmainmenu());
             Pick(0, "1");
             Case now = board.currcase;

@@ -20,45 +20,101 @@ namespace BookXPCD.Tests
             c.forcus = new List<Forcus> { new Forcus { x1 = 10, y1 = 10, x2 = 50, y2 = 50 } };
             c.target = new List<Target>();
             c.targetdict = new Dictionary<string, Target>();
+            c.mmitemdict = new Dictionary<int, int>();
             c.menunum = c.menu2num = -1;
             return c;
         }
 
+        static IEnumerable<Control> Below(Control c)
+        {
+            foreach (Control child in c.Controls)
+            {
+                yield return child;
+                foreach (Control d in Below(child))
+                    yield return d;
+            }
+        }
+
+        /// <summary>The items a bar lays out: its Items and, through containers, theirs (a button's SubItems drop down).</summary>
+        static IEnumerable<BaseItem> Laid(IEnumerable<BaseItem> items)
+        {
+            foreach (BaseItem i in items)
+                if (i is ItemContainer)
+                    foreach (BaseItem s in Laid(i.SubItems.Cast<BaseItem>()))
+                        yield return s;
+                else
+                    yield return i;
+        }
+
+        static Rectangle OnScreen(Control c)
+        {
+            return c.RectangleToScreen(c.ClientRectangle);
+        }
+
         [Theory]
-        [InlineData(0, typeof(MENU.Powerpoint2007menu), "747")]
-        [InlineData(9, typeof(MENU.CaiDan809), "16")]
-        [InlineData(10, typeof(MENU.CaiDan901), "28")]
-        [InlineData(11, typeof(MENU.Powerpoint2007menu1), "900")]
-        [InlineData(13, typeof(MENU.BuJu), "143")]
-        [InlineData(14, typeof(MENU.BuJu123), "143")]
-        [InlineData(17, typeof(MENU.BuJu321), "143")]
-        [InlineData(21, typeof(MENU.BuJu1234), "143")]
-        public void RibbonMenuShowsAtItsPlaceAndItsTaggedItemOpensTheGotocase(int menunum, Type menuType, string tag)
+        [InlineData(0, typeof(MENU.Powerpoint2007menu))]
+        [InlineData(9, typeof(MENU.CaiDan809))]
+        [InlineData(10, typeof(MENU.CaiDan901))]
+        [InlineData(11, typeof(MENU.Powerpoint2007menu1))]
+        [InlineData(13, typeof(MENU.BuJu))]
+        [InlineData(14, typeof(MENU.BuJu123))]
+        [InlineData(17, typeof(MENU.BuJu321))]
+        [InlineData(21, typeof(MENU.BuJu1234))]
+        public void EveryTaggedItemOfTheShownTabIsInsideTheBoardAndOpensTheGotocase(int menunum, Type menuType)
         {
             Case c0 = NewCase(0);
             c0.menudisp = true;
             c0.menunum = menunum;
-            c0.menux = 512;
-            c0.menuy = 384;
-            Target t = new Target { type = "menu", menuitemnum = int.Parse(tag), gotocase = 1 };
-            c0.target.Add(t);
-            c0.targetdict["menu"] = t;
-            c0.mmitemdict = new Dictionary<int, int> { { t.menuitemnum, t.gotocase } };
-
-            UserControl1 board = new UserControl1();
+            c0.menux = 0;
+            c0.menuy = 0;
+            // The board of the practice window, with its font and size; the cases come from the test.
+            MainForm f = new MainForm(new List<Question>());
+            UserControl1 board = (UserControl1)typeof(MainForm).GetField("uc", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
             board.setInfo(new QuestionList { cases = new List<Case> { c0, NewCase(1) } });
-            board.init(0);
+            f.Show();
+            try
+            {
+                List<string> names = null;
+                for (int n = 0; names == null || n < names.Count; n++)
+                {
+                    if (names == null || board.currcase.sno != 0)
+                        board.init(0);
+                    Application.DoEvents();
+                    Control menu = MainMenuControl.getMainMenu(0).getmainmenu();
+                    Assert.IsType(menuType, menu);
+                    Assert.Same(board, menu.Parent);
+                    Assert.Equal(new Rectangle(0, 0, 1020, 164), menu.Bounds); // at (0,0) in its designed size
+                    RibbonPanel tab = Below(menu).OfType<RibbonControl>().Single().Items.OfType<RibbonTabItem>().Single(t => t.Checked).Panel;
+                    Dictionary<string, BaseItem> tagged = tab.Controls.OfType<RibbonBar>()
+                        .SelectMany(b => Laid(b.Items)).Where(i => i.Tag != null).ToDictionary(i => i.Name);
+                    if (names == null)
+                        names = tagged.Keys.ToList();
 
-            Control menu = MainMenuControl.getMainMenu(0).getmainmenu();
-            Assert.IsType(menuType, menu);
-            Assert.Same(board, menu.Parent);
-            Assert.True(menu.Visible);
-            Assert.Equal(new Point(400, 300), menu.Location);
+                    BaseItem item = tagged[names[n]];
+                    ToolStripItem entry = Below(tab).OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).Single(t => t.Name == item.Name);
+                    Control bar = entry.Owner;
+                    while (!(bar is RibbonBar))
+                        bar = bar.Parent;
+                    Rectangle r = entry.Owner.RectangleToScreen(entry.Bounds);
+                    Assert.True(entry.Visible && OnScreen(board).Contains(r) && OnScreen(bar).Contains(r), item.Name + " at " + r);
 
-            ButtonItem item = menuType.GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-                .Select(f => f.GetValue(menu)).OfType<ButtonItem>().Single(b => tag.Equals(b.Tag));
-            item.RaiseClick();
-            Assert.Equal(1, board.currcase.sno);
+                    // Picked are the enabled items whose Click the menu hands to its father.
+                    Delegate click = (Delegate)typeof(BaseItem).GetField("Click", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(item);
+                    if (!item.Enabled || click == null || !click.GetInvocationList().Any(d => d.Method.Name == "MenuItem_Click"))
+                        continue;
+                    c0.mmitemdict.Clear();
+                    c0.mmitemdict[int.Parse(item.Tag.ToString())] = 1;
+                    if (entry is ToolStripSplitButton)
+                        ((ToolStripSplitButton)entry).PerformButtonClick();
+                    else
+                        entry.PerformClick();
+                    Assert.True(board.currcase.sno == 1, item.Name + " did not open the gotocase");
+                }
+            }
+            finally
+            {
+                f.Close();
+            }
         }
     }
 }
