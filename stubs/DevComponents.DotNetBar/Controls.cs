@@ -336,10 +336,8 @@ namespace DevComponents.DotNetBar
             return d;
         }
 
+        // Transparent icon-sized pictures for buttons whose art is missing.
         static readonly Bitmap SmallBlank = new Bitmap(16, 16), LargeBlank = new Bitmap(32, 32);
-
-        /// <summary>A transparent icon-sized picture for a button whose art is missing.</summary>
-        static Image Blank(bool large) { return large ? LargeBlank : SmallBlank; }
 
         static ToolStripItem Entry(BaseItem item, bool top)
         {
@@ -377,7 +375,7 @@ namespace DevComponents.DotNetBar
                 t.Image = button.Image ?? button.ImageSmall;
                 if (t.Image == null && top && button.ImageGiven)
                 {
-                    t.Image = Blank(button.ImagePosition == eImagePosition.Top);
+                    t.Image = button.ImagePosition == eImagePosition.Top ? LargeBlank : SmallBlank;
                     t.ImageScaling = ToolStripItemImageScaling.None; // already icon-sized; a scaled image counts only once the strip has placed it
                 }
                 if (top && button.ImageGiven && button.ButtonStyle != eButtonStyle.ImageAndText) t.DisplayStyle = ToolStripItemDisplayStyle.Image;

@@ -26,7 +26,7 @@ namespace BookXPCD.Tests
             return f;
         }
 
-        static UserControl1 Board(MainForm f)
+        internal static UserControl1 Board(MainForm f)
         {
             return (UserControl1)typeof(MainForm).GetField("uc", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
         }

@@ -69,7 +69,7 @@ namespace BookXPCD.Tests
             c0.menuy = 0;
             // The board of the practice window, with its font and size; the cases come from the test.
             MainForm f = new MainForm(new List<Question>());
-            UserControl1 board = (UserControl1)typeof(MainForm).GetField("uc", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+            UserControl1 board = MainFormTests.Board(f);
             board.setInfo(new QuestionList { cases = new List<Case> { c0, NewCase(1) } });
             f.Show();
             try
