@@ -15,6 +15,15 @@ namespace DIAG
 		public static Control rectControl;
 
 		/// <summary>
+		/// Measures 6x12, as the board does (MainForm gives it 宋体 7pt), so that the size given
+		/// from a hot area isn't autoscaled when the control is added to the board.
+		/// </summary>
+		public DiagUserControl()
+		{
+			Font = new Font("宋体", 7F, FontStyle.Regular, GraphicsUnit.Point, 134);
+		}
+
+		/// <summary>
 		/// rectControl's bounds, border included, in screen coordinates; the help demo moves the
 		/// pointer to its centre.
 		/// </summary>

@@ -64,9 +64,11 @@ namespace BookXPCD.Tests
             Program.autoClick = false;
             Program.mouseDemoSwitch = true;
             f.cases.AddRange(cases);
-            UserControl1 uc = new UserControl1();
-            f.Controls.Add(uc);
-            f.Show();
+            // The board of the practice window, with its font and size; the cases come from f.
+            MainForm m = new MainForm(new List<Question>());
+            UserControl1 uc = MainFormTests.Board(m);
+            f.Disposed += (s, e) => m.Close();
+            m.Show();
             uc.setInfo(f);
             uc.init(0);
             return uc;
@@ -109,6 +111,7 @@ namespace BookXPCD.Tests
                 // the dialog comes first in tab order, so only the board's hand-off focuses the box
                 c1.diagsno = 1;
                 UserControl1 uc = Open(f, C(0, a), c1, End(2));
+                Assert.Equal(uc.currcase.forcus[0].rect, InputBox(uc).Parent.Bounds);
                 InputBox(uc).Text = "ａｂ　１";
                 Assert.Equal(1, uc.currcase.sno);
 
