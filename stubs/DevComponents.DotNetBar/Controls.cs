@@ -400,11 +400,16 @@ namespace DevComponents.DotNetBar
             };
             showChecked();
             if (t is ToolStripSplitButton) ((ToolStripSplitButton)t).ButtonClick += (s, e) => item.RaiseClick();
-            else t.Click += (s, e) => { item.RaiseClick(); showChecked(); };
+            else t.Click += (s, e) =>
+            {
+                item.RaiseClick();
+                showChecked();
+                if (!t.Visible) (t as ToolStripDropDownItem)?.HideDropDown(); // the click hid its menu: close the list the press opened
+            };
             return t;
         }
 
-        /// <summary>Disposes the given entries or controls, first detaching the caller's images from them.</summary>
+        /// <summary>Disposes the given entries or controls, first detaching the caller's images from them and closing their open lists.</summary>
         public static void Clear(ToolStripItemCollection items)
         {
             DropImages(items);
@@ -436,6 +441,7 @@ namespace DevComponents.DotNetBar
             {
                 t.Image = null;
                 ToolStripDropDownItem d = t as ToolStripDropDownItem;
+                if (d != null) d.HideDropDown(); // an open list would paint for its disposed owner
                 if (d != null && d.HasDropDownItems) DropImages(d.DropDownItems);
             }
         }

@@ -107,7 +107,10 @@ namespace BookXPCD.Tests
                     if (entry is ToolStripSplitButton)
                         ((ToolStripSplitButton)entry).PerformButtonClick();
                     else
+                    {
+                        (entry as ToolStripDropDownButton)?.ShowDropDown(); // as the mouse press before the click does
                         entry.PerformClick();
+                    }
                     Assert.True(board.currcase.sno == 1, item.Name + " did not open the gotocase");
                 }
             }
