@@ -29,8 +29,8 @@ namespace BookXPCD
             richTextBox1.Enabled = false;
             richTextBox1.ReadOnly = true;
 
-            // Cross-thread checks are off because helpButtonClicked11 drives the cursor and this
-            // control's children from a worker thread.
+            // Cross-thread checks are off; helpButtonClicked11 starts its cursor demo from a worker
+            // thread, which hands the control work back to the UI thread.
             CheckForIllegalCrossThreadCalls = false; 
         }
 
@@ -794,9 +794,9 @@ namespace BookXPCD
                 demopanel.Visible = true;
                 demopanel.Refresh();
 
-                // The cursor demo runs on a separate thread so the hint panel stays painted while
-                // the pointer moves.
-                mythread = new System.Threading.Thread(mouseMoveOfOneTarget1111);
+                // The cursor demo is started from a separate thread and runs on the UI thread, so
+                // demos never overlap and controls are only touched from the UI thread.
+                mythread = new System.Threading.Thread(() => this.Invoke(new MethodInvoker(mouseMoveOfOneTarget1111)));
                 mythread.Start();
             }
 

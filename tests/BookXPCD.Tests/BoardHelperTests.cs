@@ -93,7 +93,9 @@ namespace BookXPCD.Tests
         static string[] Help(UserControl1 uc)
         {
             Assert.True(uc.helpButtonClicked11());
-            ((Thread)Field(uc, "mythread")).Join();
+            // the demo thread hands the demo to this thread, so pump until it is done
+            for (Thread demo = (Thread)Field(uc, "mythread"); demo.IsAlive; )
+                Application.DoEvents();
             Assert.True(((Form)Field(uc, "frmPrompt")).Visible);
             return ((RichTextBox)Field(uc, "richTextBox1")).Text.Replace("\r", "").Split('\n');
         }
