@@ -81,7 +81,7 @@ namespace BookXPCD
 
         private void pictureBox1_MouseMove(object sender, MouseEventArgs e)
         {
-            if (sflag)
+            if (sflag || !dragflag)
                 return;
             int test = currcase.KO - 1;
             // Refuses movement that takes the picture centre away from the target centre along
@@ -96,8 +96,6 @@ namespace BookXPCD
             {
                 pictureBox1.Left += e.X - mousexx;
                 pictureBox1.Top += e.Y - mouseyy;
-                mousexx = e.X;
-                mouseyy = e.Y;
                 Refresh();
             }
             sflag = false;

@@ -85,6 +85,29 @@ namespace BookXPCD.Tests
         }
 
         [Fact]
+        public void DraggedPictureFollowsThePointerIntoTheTarget()
+        {
+            MainForm f = Open(5);
+            UserControl1 uc = Board(f);
+            try
+            {
+                Mouse(uc, "OnMouseMove", MouseButtons.None, 130, 230);
+                Mouse(uc, "OnMouseClick", MouseButtons.Left, 130, 230);
+                Assert.Equal(1, Sno(uc));
+                PictureBox pic = (PictureBox)typeof(MB_movepic).GetField("pictureBox1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(uc);
+                // grabbed at its centre and dragged right; each event is in the picture's own
+                // coordinates, as the picture moves under the pointer
+                Mouse(pic, "OnMouseDown", MouseButtons.Left, 30, 30);
+                for (int x = 150; x <= 550 && Sno(uc) == 1; x += 20)
+                    Mouse(pic, "OnMouseMove", MouseButtons.Left, x - pic.Left, 230 - pic.Top);
+                Assert.Equal(2, Sno(uc));
+                // the button is still down when the case has moved on
+                Mouse(pic, "OnMouseMove", MouseButtons.Left, 0, 0);
+            }
+            finally { f.Close(); }
+        }
+
+        [Fact]
         public void KeyboardTargetNeedsExactModifiersAndTakesNumpadDigits()
         {
             MainForm f = Open(7);
