@@ -548,7 +548,7 @@ namespace MENU
             this.buttonItem6.Image = ((System.Drawing.Image)(resources.GetObject("buttonItem6.Image")));
             this.buttonItem6.Name = "buttonItem6";
             this.buttonItem6.Text = "无";
-            this.buttonItem6.Tooltip = "105";
+            this.buttonItem6.Tag = "105";
             this.buttonItem6.Click += new System.EventHandler(MenuItem_Click);
             // 
             // buttonItem44
@@ -557,7 +557,7 @@ namespace MENU
             this.buttonItem44.Image = ((System.Drawing.Image)(resources.GetObject("buttonItem44.Image")));
             this.buttonItem44.Name = "buttonItem44";
             this.buttonItem44.Text = "旋转过的标题";
-            this.buttonItem44.Tooltip = "106";
+            this.buttonItem44.Tag = "106";
             this.buttonItem44.Click += new System.EventHandler(MenuItem_Click);
             // 
             // buttonItem45
