@@ -94,7 +94,9 @@ namespace MENU
             // 
             this.buttonItem769.Image = ((System.Drawing.Image)(resources.GetObject("buttonItem769.Image")));
             this.buttonItem769.Name = "buttonItem769";
+            this.buttonItem769.Tag = "705";
             this.buttonItem769.Text = "buttonItem640";
+            this.buttonItem769.Click += new System.EventHandler(this.MenuItem_Click);
             // 
             // buttonItem770
             // 
@@ -300,6 +302,7 @@ namespace MENU
             this.buttonItem786.Name = "buttonItem786";
             this.buttonItem786.Tag = "720";
             this.buttonItem786.Text = "buttonItem656";
+            this.buttonItem786.Click += new System.EventHandler(this.MenuItem_Click);
             // 
             // buttonItem787
             // 
@@ -529,6 +532,7 @@ namespace MENU
             this.buttonItem808.Name = "buttonItem808";
             this.buttonItem808.Tag = "740";
             this.buttonItem808.Text = "三维旋转选项(&R)...";
+            this.buttonItem808.Click += new System.EventHandler(this.MenuItem_Click);
             // 
             // comboBoxItem12
             // 
