@@ -201,6 +201,7 @@ namespace MENU
 			this.buttonItem1490.ImagePaddingHorizontal = 1;
 			this.buttonItem1490.ImagePaddingVertical = 1;
 			this.buttonItem1490.Name = "buttonItem1490";
+			this.buttonItem1490.Tag = "9000";
 			this.buttonItem1490.Text = "buttonItem1490";
 			this.buttonItem1490.Click += new System.EventHandler(MenuItem_Click);
 			// buttonItem1491 
