@@ -785,6 +785,7 @@ namespace MENU
             this.buttonItem758.Name = "buttonItem758";
             this.buttonItem758.Tag = "744";
             this.buttonItem758.Text = "buttonItem630";
+            this.buttonItem758.Click += new System.EventHandler(this.MenuItem_Click);
             // buttonItem759
             this.buttonItem759.Image = ((System.Drawing.Image)(resources.GetObject("buttonItem759.Image")));
             this.buttonItem759.Name = "buttonItem759";
