@@ -450,6 +450,7 @@ namespace MENU
             this.buttonItem758.Name = "buttonItem758";
             this.buttonItem758.Tag = "744";
             this.buttonItem758.Text = "buttonItem630";
+            this.buttonItem758.Click += new System.EventHandler(this.MenuItem_Click);
             // buttonItem759
             this.buttonItem759.Image = ((System.Drawing.Image)(resources.GetObject("buttonItem759.Image")));
             this.buttonItem759.Name = "buttonItem759";
@@ -557,7 +558,9 @@ namespace MENU
             // buttonItem769
             this.buttonItem769.Image = ((System.Drawing.Image)(resources.GetObject("buttonItem769.Image")));
             this.buttonItem769.Name = "buttonItem769";
+            this.buttonItem769.Tag = "705";
             this.buttonItem769.Text = "buttonItem640";
+            this.buttonItem769.Click += new System.EventHandler(this.MenuItem_Click);
             // buttonItem770
             this.buttonItem770.Image = ((System.Drawing.Image)(resources.GetObject("buttonItem770.Image")));
             this.buttonItem770.Name = "buttonItem770";
@@ -717,6 +720,7 @@ namespace MENU
             this.buttonItem786.Name = "buttonItem786";
             this.buttonItem786.Tag = "720";
             this.buttonItem786.Text = "buttonItem656";
+            this.buttonItem786.Click += new System.EventHandler(this.MenuItem_Click);
             // buttonItem787
             this.buttonItem787.Image = ((System.Drawing.Image)(resources.GetObject("buttonItem787.Image")));
             this.buttonItem787.Name = "buttonItem787";
