@@ -662,7 +662,6 @@ namespace MENU
             this.buttonItem1153,
             this.buttonItem1154,
             this.buttonItem1155});
-            this.galleryContainer28.Tag = "6003";
             this.galleryContainer28.Text = "galleryContainer3";
             // 
             // buttonItem1128
@@ -690,6 +689,7 @@ namespace MENU
             // 
             this.buttonItem1131.Image = ((System.Drawing.Image)(resources.GetObject("buttonItem1131.Image")));
             this.buttonItem1131.Name = "buttonItem1131";
+            this.buttonItem1131.Tag = "6003";
             this.buttonItem1131.Text = "buttonItem322";
             // 
             // buttonItem1132
