@@ -884,7 +884,7 @@ namespace MENU
             this.buttonItem311.Name = "buttonItem311";
             this.buttonItem311.Tag = "560";
             this.buttonItem311.Text = "buttonItem311";
-            this.buttonItem311.DoubleClick += new System.EventHandler(this.MenuItem_Click);
+            this.buttonItem311.Click += new System.EventHandler(this.MenuItem_Click);
             // 
             // buttonItem312
             // 
@@ -892,7 +892,7 @@ namespace MENU
             this.buttonItem312.Name = "buttonItem312";
             this.buttonItem312.Tag = "561";
             this.buttonItem312.Text = "buttonItem312";
-            this.buttonItem312.DoubleClick += new System.EventHandler(this.MenuItem_Click);
+            this.buttonItem312.Click += new System.EventHandler(this.MenuItem_Click);
             // 
             // buttonItem313
             // 
@@ -980,6 +980,7 @@ namespace MENU
             this.buttonItem460.Name = "buttonItem460";
             this.buttonItem460.Tag = "4000";
             this.buttonItem460.Text = "buttonItem460";
+            this.buttonItem460.Click += new System.EventHandler(this.MenuItem_Click);
             // 
             // buttonItem461
             // 
