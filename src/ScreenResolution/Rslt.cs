@@ -38,8 +38,8 @@ namespace ScreenResolution
 
 
 
-            oldscrwidth = checkwidth(ff);
-            oldscrheight = checkrsl(ff).Height;
+            oldscrwidth = Screen.FromControl(ff).Bounds.Width;
+            oldscrheight = Screen.FromControl(ff).Bounds.Height;
 
 
 
