@@ -58,6 +58,7 @@ namespace MENU {
             this.buttonItem808.Name = "buttonItem808";
             this.buttonItem808.Tag = "740";
             this.buttonItem808.Text = "三维旋转选项(&R)...";
+            this.buttonItem808.Click += new System.EventHandler(this.MenuItem_Click);
             // comboBoxItem12
             this.comboBoxItem12.DropDownHeight = 106;
             this.comboBoxItem12.ItemHeight = 16;
