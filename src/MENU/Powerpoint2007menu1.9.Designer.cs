@@ -1019,7 +1019,6 @@ namespace MENU
             this.buttonItem295,
             this.buttonItem296,
             this.buttonItem1062});
-            this.galleryContainer27.Tag = "6003";
             this.galleryContainer27.Text = "galleryContainer3";
             // 
             // buttonItem270
@@ -1042,6 +1041,7 @@ namespace MENU
             // 
             this.buttonItem273.Image = ((System.Drawing.Image)(resources.GetObject("buttonItem273.Image")));
             this.buttonItem273.Name = "buttonItem273";
+            this.buttonItem273.Tag = "6003";
             this.buttonItem273.Text = "buttonItem322";
             this.buttonItem273.Click += new System.EventHandler(this.MenuItem_Click);
             // 
