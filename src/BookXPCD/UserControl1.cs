@@ -127,7 +127,7 @@ namespace BookXPCD
                 for (int j = 0; j < currcase.target.Count; j++)
                 {
 
-                    Target t = (Target)currcase.target[j];
+                    Target t = currcase.target[j];
                     if (t.type == "move")
                     {
                         pictureBox1.Left = currcase.inputforcus.x1;
@@ -166,8 +166,8 @@ namespace BookXPCD
 			// and with duplicates the last match wins.
 			currcase.sno = -1;
 			for (int i = 0; i < questioncases.Count; i++)
-				if (((Case)questioncases[i]).sno == tarnum)
-					currcase = (Case)questioncases[i];
+				if (questioncases[i].sno == tarnum)
+					currcase = questioncases[i];
 			if (currcase.sno == -1){
 				MessageBox.Show("操作错误或配置文件(XML)有错误，请"
 					+"重做一次。");
@@ -221,7 +221,7 @@ namespace BookXPCD
 				MessageBox.Show(step.ToString()+ "  " + questioncases.Count.ToString());
 				return;
 			}
-			currcase = (Case)questioncases[step];			
+			currcase = questioncases[step];			
 			showpic(currcase.image);
 			if (currcase.button == "move")
 			{
