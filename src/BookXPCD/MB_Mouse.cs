@@ -349,32 +349,32 @@ namespace BookXPCD
                     }
                     else if (dragflag && t.type == "tort")
                     {
-                        toright11(e, t);
+                        torightMulti(e, t);
                         return;
                     }
                     else if (dragflag && t.type == "todn")
                     {
-                        todown11(e, t);
+                        todownMulti(e, t);
                         return;
                     }
                     else if (dragflag && t.type == "toup")
                     {
-                        toup11(e, t);
+                        toupMulti(e, t);
                         return;
                     }
                     else if (dragflag && t.type == "tolt")
                     {
-                        toleft11(e, t);
+                        toleftMulti(e, t);
                         return;
                     }
                     else if (dragflag && t.type == "tord")
                     {
-                        torightdown11(e, t);
+                        torightdownMulti(e, t);
                         return;
                     }
                     else if (dragflag && t.type == "mofr")
                     {
-                        moveframe11(e, t);
+                        moveframeMulti(e, t);
                         return;
                     }
                     else if (!dragflag)
@@ -446,7 +446,7 @@ namespace BookXPCD
             if (Math.Abs(p.X - currcase.forcus[test].x2) < 6)
                 init();
         }
-        protected void toleft11(MouseEventArgs e, TestCaseNS.Target t)
+        protected void toleftMulti(MouseEventArgs e, TestCaseNS.Target t)
         {
             drawrect();
             oldrect.Width -= e.X - mousexx;
@@ -478,7 +478,7 @@ namespace BookXPCD
             if (Math.Abs(p.X + oldrect.Width - currcase.forcus[test].x2) < 6)
                 init();
         }
-        protected void toright11(MouseEventArgs e, TestCaseNS.Target t)
+        protected void torightMulti(MouseEventArgs e, TestCaseNS.Target t)
         {
             drawrect();
             oldrect.Width += e.X - mousexx;
@@ -504,7 +504,7 @@ namespace BookXPCD
             if (Math.Abs(p.Y + oldrect.Height - currcase.forcus[test].y2) < 6)
                 init();
         }
-        protected void todown11(MouseEventArgs e, TestCaseNS.Target t)
+        protected void todownMulti(MouseEventArgs e, TestCaseNS.Target t)
         {
             drawrect();
             oldrect.Height += e.Y - mouseyy;
@@ -535,7 +535,7 @@ namespace BookXPCD
             if (Math.Abs(p.Y - currcase.forcus[test].y2) < 6)
                 init();
         }
-        protected void toup11(MouseEventArgs e, TestCaseNS.Target t)
+        protected void toupMulti(MouseEventArgs e, TestCaseNS.Target t)
         {
             drawrect();
             oldrect.Height -= e.Y - mouseyy;
@@ -567,7 +567,7 @@ namespace BookXPCD
             if (p.Y + oldrect.Height > currcase.forcus[test].y1 && p.Y + oldrect.Height < currcase.forcus[test].y2 && p.X + oldrect.Width > currcase.forcus[test].x1 && p.X + oldrect.Width < currcase.forcus[test].x2)
                 init();
         }
-        protected void torightdown11(MouseEventArgs e, TestCaseNS.Target t)
+        protected void torightdownMulti(MouseEventArgs e, TestCaseNS.Target t)
         {
             drawrect();
             oldrect.Width += e.X - mousexx;
@@ -647,7 +647,7 @@ namespace BookXPCD
             if (p.X >= currcase.forcus[test].x1 && p.X + oldrect.Width <= currcase.forcus[test].x2 && p.Y >= currcase.forcus[test].y1 && p.Y + oldrect.Height <= currcase.forcus[test].y2)
                 init();
         }
-        protected void moveframe11(MouseEventArgs e, TestCaseNS.Target t)
+        protected void moveframeMulti(MouseEventArgs e, TestCaseNS.Target t)
         {
             drawrect();
             oldrect.X += e.X - mousexx;

@@ -29,7 +29,7 @@ namespace BookXPCD
             richTextBox1.Enabled = false;
             richTextBox1.ReadOnly = true;
 
-            // Cross-thread checks are off; helpButtonClicked11 starts its cursor demo from a worker
+            // Cross-thread checks are off; helpButtonClickedMulti starts its cursor demo from a worker
             // thread, which hands the control work back to the UI thread.
             CheckForIllegalCrossThreadCalls = false; 
         }
@@ -151,7 +151,7 @@ namespace BookXPCD
         }
         #endregion
         //显示提示操作过程 （10型操作题）
-        public bool helpButtonClicked10()
+        public bool helpButtonClicked()
         {
             richTextBox1.Clear();
 
@@ -635,7 +635,7 @@ namespace BookXPCD
                     break;
             }
         }
-        private void mouseMoveOfOneTarget1111()
+        private void mouseMoveOfFirstTarget()
         {
             TestCaseNS.Target t = currcase.target[0];
 
@@ -748,7 +748,7 @@ namespace BookXPCD
         }
 
         //显示提示操作步骤。
-        public bool helpButtonClicked11()
+        public bool helpButtonClickedMulti()
         {
             TestCaseNS.Forcus xx = currcase.forcus[0];
             if (xx.x1 == 0 && xx.x2 == 0 && xx.y1 == 0 && xx.y2 == 0)
@@ -796,7 +796,7 @@ namespace BookXPCD
 
                 // The cursor demo is started from a separate thread and runs on the UI thread, so
                 // demos never overlap and controls are only touched from the UI thread.
-                mythread = new System.Threading.Thread(() => this.Invoke(new MethodInvoker(mouseMoveOfOneTarget1111)));
+                mythread = new System.Threading.Thread(() => this.Invoke(new MethodInvoker(mouseMoveOfFirstTarget)));
                 mythread.Start();
             }
 

@@ -242,9 +242,9 @@ namespace BookXPCD
 		private void buttonHelp_Click(object sender, EventArgs e)
 		{
 			if (Program.multi)
-				uc.helpButtonClicked11();
+				uc.helpButtonClickedMulti();
 			else
-				uc.helpButtonClicked10();
+				uc.helpButtonClicked();
 			uc.Focus();
 		}
 

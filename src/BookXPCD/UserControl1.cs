@@ -106,7 +106,7 @@ namespace BookXPCD
 		/// Draws each case's picture in turn and leaves currcase on the last one; an empty list
 		/// leaves currcase unchanged.
 		/// </summary>
-		public void init888()
+		public void showAllCasePictures()
 		{
 			for (int i = 0; i < questioncases.Count; i++)
 			{

@@ -47,7 +47,7 @@ namespace MENU
         /// Keeps the text up to the first space, such as a shortcut label after the caption. A
         /// space at index 0 or 1 is not a cut point. After Trim, index 0 cannot occur.
         /// </summary>
-        static string fm1(string s)
+        static string captionBeforeSpace(string s)
         {
             s = s.Trim();
             int i = s.IndexOf(' ');
@@ -58,7 +58,7 @@ namespace MENU
         /// Drops the access-key suffix: "剪切(&amp;T)" has '(' at index 2, so it becomes "剪切". A '('
         /// at index 0 or 1 keeps the whole string.
         /// </summary>
-        static string fm2(string s)
+        static string captionBeforeAccessKey(string s)
         {
             int i = s.IndexOf('(');
             if (i > 1) return s.Substring(0, i);
@@ -67,10 +67,10 @@ namespace MENU
         /// <summary>
         /// Example: " 组合(&amp;G) " becomes "[组合]".
         /// </summary>
-        public static string fm(string s)
+        public static string bracketedCaption(string s)
         {
-            s = fm1(s);
-            s = fm2(s);
+            s = captionBeforeSpace(s);
+            s = captionBeforeAccessKey(s);
             return "[" + s + "]";
         }
 
@@ -85,14 +85,14 @@ namespace MENU
             // Items with no Tag are skipped but their children are still searched. A non-numeric
             // Tag throws.
             if (tag != null)
-                if (int.Parse(tag.ToString()) == num) return fm(node.Text);
+                if (int.Parse(tag.ToString()) == num) return bracketedCaption(node.Text);
             String s;
             foreach (Object subnode in node.DropDownItems)
             {
                 if (subnode.GetType() == typeof(ToolStripMenuItem))
                 {
                     s = deepFind((ToolStripMenuItem)subnode, num);
-                    if (s != "") return fm(node.Text) + "下的" + s;
+                    if (s != "") return bracketedCaption(node.Text) + "下的" + s;
                 }
             }
             return "";

@@ -92,7 +92,7 @@ namespace BookXPCD.Tests
         /// <summary>Presses help, waits for the pointer demo and returns the hint lines.</summary>
         static string[] Help(UserControl1 uc)
         {
-            Assert.True(uc.helpButtonClicked11());
+            Assert.True(uc.helpButtonClickedMulti());
             // the demo thread hands the demo to this thread, so pump until it is done
             for (Thread demo = (Thread)Field(uc, "mythread"); demo.IsAlive; )
                 Application.DoEvents();

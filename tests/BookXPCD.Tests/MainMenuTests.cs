@@ -134,7 +134,7 @@ namespace BookXPCD.Tests
             form.Controls.Add(board);
             board.init(0);
 
-            Assert.True(board.helpButtonClicked11());
+            Assert.True(board.helpButtonClickedMulti());
             Assert.Contains("[讲义母版]下的[讲义方向]下的[横向]", board.HelpText);
         }
     }
