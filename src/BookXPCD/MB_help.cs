@@ -232,11 +232,9 @@ namespace BookXPCD
         }
         private void movemouse(int xx, int yy, int XX, int YY)
         {
-            // The distance-based step count is overwritten on the next line, so every demo move
-            // takes 399 steps regardless of distance; speed comes only from wastetime2 per step.
-            int vv = (Math.Abs(xx - XX) + Math.Abs(yy - YY)) / 2;
-
-            vv = 400;
+            // Every demo move takes 399 steps regardless of distance; speed comes only from
+            // wastetime2 per step.
+            int vv = 400;
             // mousedemomove is set for the duration of the sweep so other handlers can tell the
             // cursor is being driven by the demo rather than the user.
             mousedemomove = true;
@@ -258,19 +256,14 @@ namespace BookXPCD
         //对被拖动对象定位
         private void mousemoveprocess1(Point PP0, Point PP1, Point PP2)
         {
-            int xx, XX;
-
             #region get init position
 
             TestCaseNS.Forcus f = currcase.forcus[0];
 
             targetbox.Top = ((f.y2 + f.y1 - targetbox.Height) / 2);
             targetbox.Left = ((f.x2 + f.x1 - targetbox.Width) / 2);
-            xx = targetbox.Left;
 
             #endregion
-            // XX is computed but the move below uses only the point arguments.
-            XX = xx + PP2.X - PP1.X;
 
             System.Threading.Thread.Sleep(Program.frompointpause);
             // The marker is shifted by the same offset as the drag, PP2 minus PP1, so it ends over
