@@ -16,28 +16,18 @@ namespace ScreenResolution
 
         public static Size checkrsl()   //可用的屏幕大小
         {
-            Size s=SystemInformation.WorkingArea.Size ;
-
-            return s ;
+            return SystemInformation.WorkingArea.Size;
 
 
         }
 
         public static Rectangle checkrsl(Form anyform)   //得到窗体所占有屏幕的大小
         {
-            Rectangle result;
-            result=new Rectangle ();
-            result= Screen.GetWorkingArea(anyform);
-            return result;
+            return Screen.GetWorkingArea(anyform);
         }
 
         public static void autoset1024(Form ff)
         {
-
-            Rslt r = new Rslt();
-
-
-
             oldscrwidth = Screen.FromControl(ff).Bounds.Width;
             oldscrheight = Screen.FromControl(ff).Bounds.Height;
 
