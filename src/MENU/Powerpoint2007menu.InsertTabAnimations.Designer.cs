@@ -608,7 +608,7 @@ namespace MENU
             // 
             this.buttonItem232.Image = ((System.Drawing.Image)(resources.GetObject("buttonItem232.Image")));
             this.buttonItem232.Name = "buttonItem232";
-            this.buttonItem232.Tag = "779";
+            this.buttonItem232.Tag = "793";
             this.buttonItem232.Text = "buttonItem258";
             this.buttonItem232.Click += new System.EventHandler(this.MenuItem_Click);
             // 
