@@ -451,7 +451,7 @@ namespace MENU
             this.buttonItem127.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
             this.buttonItem127.Name = "buttonItem127";
             this.buttonItem127.SplitButton = true;
-            this.buttonItem127.Tag = "127";
+            this.buttonItem127.Tag = "130";
             this.buttonItem127.Text = "自定义放映(&W)...";
             this.buttonItem127.Click += new System.EventHandler(this.MenuItem_Click);
             // 
