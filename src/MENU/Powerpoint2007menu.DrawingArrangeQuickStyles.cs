@@ -581,21 +581,21 @@ namespace MENU
 			this.buttonItem529.ButtonStyle = DevComponents.DotNetBar.eButtonStyle.ImageAndText;
 			this.buttonItem529.Image = ((System.Drawing.Image)(resources.GetObject("buttonItem529.Image")));
 			this.buttonItem529.Name = "buttonItem529";
-			this.buttonItem529.Tag = "35";
+			this.buttonItem529.Tag = "36";
 			this.buttonItem529.Text = "向左选装90度(&l)";
 			this.buttonItem529.Click += new System.EventHandler(MenuItem_Click);
 			// buttonItem530 
 			this.buttonItem530.ButtonStyle = DevComponents.DotNetBar.eButtonStyle.ImageAndText;
 			this.buttonItem530.Image = ((System.Drawing.Image)(resources.GetObject("buttonItem530.Image")));
 			this.buttonItem530.Name = "buttonItem530";
-			this.buttonItem530.Tag = "35";
+			this.buttonItem530.Tag = "37";
 			this.buttonItem530.Text = "垂直旋转(&V)";
 			this.buttonItem530.Click += new System.EventHandler(MenuItem_Click);
 			// buttonItem531 
 			this.buttonItem531.ButtonStyle = DevComponents.DotNetBar.eButtonStyle.ImageAndText;
 			this.buttonItem531.Image = ((System.Drawing.Image)(resources.GetObject("buttonItem531.Image")));
 			this.buttonItem531.Name = "buttonItem531";
-			this.buttonItem531.Tag = "35";
+			this.buttonItem531.Tag = "38";
 			this.buttonItem531.Text = "水平选装(&H)";
 			this.buttonItem531.Click += new System.EventHandler(MenuItem_Click);
 			// buttonItem388 
