@@ -233,7 +233,7 @@ namespace MENU
 			// buttonItem1445
 			this.buttonItem1445.Image = ((System.Drawing.Image)(resources.GetObject("buttonItem1445.Image")));
 			this.buttonItem1445.Name = "buttonItem1445";
-			this.buttonItem1445.Tag = "610";
+			this.buttonItem1445.Tag = "794";
 			this.buttonItem1445.Text = "buttonItem228";
 			// buttonItem1446
 			this.buttonItem1446.Image = ((System.Drawing.Image)(resources.GetObject("buttonItem1446.Image")));
@@ -815,7 +815,7 @@ namespace MENU
 			// buttonItem1159
 			this.buttonItem1159.Image = ((System.Drawing.Image)(resources.GetObject("buttonItem1159.Image")));
 			this.buttonItem1159.Name = "buttonItem1159";
-			this.buttonItem1159.Tag = "610";
+			this.buttonItem1159.Tag = "794";
 			this.buttonItem1159.Text = "buttonItem228";
 			// buttonItem1160
 			this.buttonItem1160.Image = ((System.Drawing.Image)(resources.GetObject("buttonItem1160.Image")));

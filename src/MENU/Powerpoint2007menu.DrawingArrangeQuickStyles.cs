@@ -753,7 +753,7 @@ namespace MENU
             // buttonItem405 
             this.buttonItem405.Image = ((System.Drawing.Image)(resources.GetObject("buttonItem405.Image")));
             this.buttonItem405.Name = "buttonItem405";
-            this.buttonItem405.Tag = "610";
+            this.buttonItem405.Tag = "794";
             this.buttonItem405.Text = "buttonItem228";
             this.buttonItem405.Click += new System.EventHandler(MenuItem_Click);
             // buttonItem406 

@@ -571,7 +571,7 @@ namespace MENU
             // 
             this.buttonItem405.Image = ((System.Drawing.Image)(resources.GetObject("buttonItem405.Image")));
             this.buttonItem405.Name = "buttonItem405";
-            this.buttonItem405.Tag = "610";
+            this.buttonItem405.Tag = "794";
             this.buttonItem405.Text = "buttonItem228";
             this.buttonItem405.Click += new System.EventHandler(this.MenuItem_Click);
             // 

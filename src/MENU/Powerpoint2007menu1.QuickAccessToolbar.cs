@@ -1031,7 +1031,7 @@ namespace MENU
             // 
             this.buttonItem1218.Image = ((System.Drawing.Image)(resources.GetObject("buttonItem1218.Image")));
             this.buttonItem1218.Name = "buttonItem1218";
-            this.buttonItem1218.Tag = "610";
+            this.buttonItem1218.Tag = "794";
             this.buttonItem1218.Text = "buttonItem228";
             // 
             // buttonItem1219

@@ -155,7 +155,7 @@ namespace MENU
  // 
  this.buttonItem1159.Image = ((System.Drawing.Image)(resources.GetObject("buttonItem1159.Image")));
  this.buttonItem1159.Name = "buttonItem1159";
- this.buttonItem1159.Tag = "610";
+ this.buttonItem1159.Tag = "794";
  this.buttonItem1159.Text = "buttonItem228";
  // 
  // buttonItem1160

@@ -453,7 +453,7 @@ namespace MENU
             // 
             this.buttonItem1445.Image = ((System.Drawing.Image)(resources.GetObject("buttonItem1445.Image")));
             this.buttonItem1445.Name = "buttonItem1445";
-            this.buttonItem1445.Tag = "610";
+            this.buttonItem1445.Tag = "794";
             this.buttonItem1445.Text = "buttonItem228";
             // 
             // buttonItem1446
