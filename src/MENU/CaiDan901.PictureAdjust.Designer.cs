@@ -574,7 +574,9 @@ namespace MENU
               this.buttonItem34.ButtonStyle = DevComponents.DotNetBar.eButtonStyle.ImageAndText;
               this.buttonItem34.Image = ((System.Drawing.Image)(resources.GetObject("buttonItem34.Image")));
               this.buttonItem34.Name = "buttonItem34";
+              this.buttonItem34.Tag = "45";
               this.buttonItem34.Text = "-40%";
+              this.buttonItem34.Click += new System.EventHandler(this.MenuItem_Click);
               // 
               // buttonItem35
               // 
