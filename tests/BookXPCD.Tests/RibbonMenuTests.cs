@@ -119,5 +119,42 @@ namespace BookXPCD.Tests
                 f.Close();
             }
         }
+
+        [Theory]
+        [InlineData(0, "buttonItem232", "buttonItem231")] // WordArt gallery, third of its row
+        [InlineData(0, "buttonItem127", "checkBoxItem2")] // custom show dialog, rehearsal timer box
+        [InlineData(11, "buttonItem529", "buttonItem528")] // rotate left, rotate right
+        [InlineData(11, "buttonItem405", "buttonItem404")] // quick style gallery, second of its row
+        [InlineData(10, "buttonItem34", "buttonItem33")] // brightness -40%, -30%
+        public void AnItemOpensTheGotocaseOfItsOwnCodeAndNotOfItsNeighbours(int menunum, string name, string neighbour)
+        {
+            Case c0 = NewCase(0);
+            c0.menudisp = true;
+            c0.menunum = menunum;
+            c0.menux = 0;
+            c0.menuy = 0;
+            MainForm f = new MainForm(new List<Question>());
+            UserControl1 board = MainFormTests.Board(f);
+            board.setInfo(new QuestionList { cases = new List<Case> { c0, NewCase(1) } });
+            f.Show();
+            try
+            {
+                board.init(0);
+                Control menu = MainMenuControl.getMainMenu(0).getmainmenu();
+                Func<string, BaseItem> item = n => (BaseItem)menu.GetType().GetField(n, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(menu);
+                Delegate click = (Delegate)typeof(BaseItem).GetField("Click", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(item(name));
+                Assert.NotNull(click);
+                c0.mmitemdict[int.Parse(item(neighbour).Tag.ToString())] = 1;
+                click.DynamicInvoke(item(name), EventArgs.Empty);
+                Assert.Equal(0, board.currcase.sno);
+                c0.mmitemdict[int.Parse(item(name).Tag.ToString())] = 1;
+                click.DynamicInvoke(item(name), EventArgs.Empty);
+                Assert.Equal(1, board.currcase.sno);
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
     }
 }
