@@ -51,6 +51,23 @@ namespace BookXPCD.Tests
             return c.RectangleToScreen(c.ClientRectangle);
         }
 
+        /// <summary>Case 0 shows the menu and opens case 1 on the codes the test puts in its dictionary.</summary>
+        static MainForm ShowMenu(int menunum, out UserControl1 board, out Dictionary<int, int> codes)
+        {
+            Case c0 = NewCase(0);
+            c0.menudisp = true;
+            c0.menunum = menunum;
+            c0.menux = 0;
+            c0.menuy = 0;
+            codes = c0.mmitemdict;
+            // The board of the practice window, with its font and size; the cases come from the test.
+            MainForm f = new MainForm(new List<Question>());
+            board = MainFormTests.Board(f);
+            board.setInfo(new QuestionList { cases = new List<Case> { c0, NewCase(1) } });
+            f.Show();
+            return f;
+        }
+
         [Theory]
         [InlineData(0, typeof(MENU.Powerpoint2007menu))]
         [InlineData(9, typeof(MENU.CaiDan809))]
@@ -62,16 +79,9 @@ namespace BookXPCD.Tests
         [InlineData(21, typeof(MENU.BuJu1234))]
         public void EveryTaggedItemOfTheShownTabIsInsideTheBoardAndOpensTheGotocase(int menunum, Type menuType)
         {
-            Case c0 = NewCase(0);
-            c0.menudisp = true;
-            c0.menunum = menunum;
-            c0.menux = 0;
-            c0.menuy = 0;
-            // The board of the practice window, with its font and size; the cases come from the test.
-            MainForm f = new MainForm(new List<Question>());
-            UserControl1 board = MainFormTests.Board(f);
-            board.setInfo(new QuestionList { cases = new List<Case> { c0, NewCase(1) } });
-            f.Show();
+            UserControl1 board;
+            Dictionary<int, int> codes;
+            MainForm f = ShowMenu(menunum, out board, out codes);
             try
             {
                 List<string> names = null;
@@ -102,8 +112,8 @@ namespace BookXPCD.Tests
                     Delegate click = (Delegate)typeof(BaseItem).GetField("Click", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(item);
                     if (!item.Enabled || click == null || !click.GetInvocationList().Any(d => d.Method.Name == "MenuItem_Click"))
                         continue;
-                    c0.mmitemdict.Clear();
-                    c0.mmitemdict[int.Parse(item.Tag.ToString())] = 1;
+                    codes.Clear();
+                    codes[int.Parse(item.Tag.ToString())] = 1;
                     if (entry is ToolStripSplitButton)
                         ((ToolStripSplitButton)entry).PerformButtonClick();
                     else
@@ -128,15 +138,9 @@ namespace BookXPCD.Tests
         [InlineData(10, "buttonItem34", "buttonItem33")] // brightness -40%, -30%
         public void AnItemOpensTheGotocaseOfItsOwnCodeAndNotOfItsNeighbours(int menunum, string name, string neighbour)
         {
-            Case c0 = NewCase(0);
-            c0.menudisp = true;
-            c0.menunum = menunum;
-            c0.menux = 0;
-            c0.menuy = 0;
-            MainForm f = new MainForm(new List<Question>());
-            UserControl1 board = MainFormTests.Board(f);
-            board.setInfo(new QuestionList { cases = new List<Case> { c0, NewCase(1) } });
-            f.Show();
+            UserControl1 board;
+            Dictionary<int, int> codes;
+            MainForm f = ShowMenu(menunum, out board, out codes);
             try
             {
                 board.init(0);
@@ -144,10 +148,10 @@ namespace BookXPCD.Tests
                 Func<string, BaseItem> item = n => (BaseItem)menu.GetType().GetField(n, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(menu);
                 Delegate click = (Delegate)typeof(BaseItem).GetField("Click", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(item(name));
                 Assert.NotNull(click);
-                c0.mmitemdict[int.Parse(item(neighbour).Tag.ToString())] = 1;
+                codes[int.Parse(item(neighbour).Tag.ToString())] = 1;
                 click.DynamicInvoke(item(name), EventArgs.Empty);
                 Assert.Equal(0, board.currcase.sno);
-                c0.mmitemdict[int.Parse(item(name).Tag.ToString())] = 1;
+                codes[int.Parse(item(name).Tag.ToString())] = 1;
                 click.DynamicInvoke(item(name), EventArgs.Empty);
                 Assert.Equal(1, board.currcase.sno);
             }
